@@ -2,7 +2,6 @@ namespace Jack.Toolkit {
 
 using System;
 using System.Runtime.InteropServices;
-using Jack.Environment;
 
 /// <summary>
 /// Wraps a native geometry. Every wrapper this class returns is built with cMemoryOwn false, so

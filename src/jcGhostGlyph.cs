@@ -2,7 +2,6 @@ namespace Jack.Toolkit {
 
 using System;
 using System.Runtime.InteropServices;
-using Jack.Environment;
 
 /// <summary>
 /// A ghost marker for a figure.

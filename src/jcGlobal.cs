@@ -2,7 +2,6 @@ namespace Jack.Toolkit {
 
 using System;
 using System.Runtime.InteropServices;
-using Jack.Environment;
 
 /// <summary>
 /// All useful members are static, so no instance is needed to reach the scene, timeline or

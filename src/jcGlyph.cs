@@ -2,7 +2,6 @@ namespace Jack.Toolkit {
 
 using System;
 using System.Runtime.InteropServices;
-using Jack.Environment;
 
 /// <summary>
 /// Base of the site, segment, ghost and view-cone markers. Each subclass keeps its own handle

@@ -2,7 +2,6 @@ namespace Jack.Toolkit {
 
 using System;
 using System.Runtime.InteropServices;
-using Jack.Environment;
 
 /// <summary>
 /// A trace marker for a body segment. Its active state is set apart from its display state.

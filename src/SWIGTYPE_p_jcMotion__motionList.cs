@@ -1,0 +1,22 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Jack.Toolkit {
+
+public class SWIGTYPE_p_jcMotion__motionList {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_jcMotion__motionList(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_jcMotion__motionList() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_jcMotion__motionList obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
