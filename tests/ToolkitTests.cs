@@ -1,0 +1,185 @@
+using System;
+using Jack.Toolkit;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Jack.Toolkit.Tests
+{
+    public class ToolkitTests
+    {
+        static float[] Position(jcSite site)
+        {
+            jMatrix m = new jMatrix();
+            site.getGlobal(m);
+            jVector t = m.getTranslation();
+            return new[] { t.get(0), t.get(1), t.get(2) };
+        }
+
+        [Fact]
+        public void T1_LoadsFiguresIntoTheScene()
+        {
+            jcHuman human = jcHuman.readFromFile("data/human.fig", "t1");
+            jcScene scene = jcGlobal.getScene();
+            jcFigure figure = human.getFigure();
+            Assert.Equal("t1", figure.getName());
+            Assert.Equal("t1", figure.fullname);
+            Assert.NotNull(scene.findHuman("t1"));
+            Assert.NotNull(figure.getHuman());
+            bool listed = false;
+            for (int i = 0; i < scene.getNumFigures(); i++)
+                listed |= scene.getFigure(i).getName() == "t1";
+            Assert.True(listed);
+
+            jcFigure.destroy(figure);
+            Assert.Null(scene.findFigure("t1"));
+        }
+
+        [Fact]
+        public void T1_MissingAndNonHumanFilesGiveNull()
+        {
+            Assert.Null(jcFigure.readFromFile("data/none.fig", "none"));
+            Assert.Null(jcHuman.readFromFile("data/box.fig", "box1"));
+            Assert.Null(jcGlobal.getScene().findFigure("box1"));
+            jcFigure box = jcFigure.readFromFile("data/box.fig", "box2");
+            Assert.Null(box.getHuman());
+            Assert.Null(jcGlobal.getScene().findHuman("box2"));
+            jcFigure.destroy(box);
+        }
+
+        [Fact]
+        public void T2_JointsMoveSitesByForwardKinematics()
+        {
+            jcFigure figure = jcHuman.readFromFile("data/human.fig", "t2").getFigure();
+            jcJoint shoulder = figure.findJoint("left_shoulder");
+            Assert.Equal(3, shoulder.getNDOFs());
+            Assert.Equal("abduction", shoulder.getDOFstring(1));
+            Assert.Equal("t2.torso.left_shoulder", shoulder.getFromSite().getFullName());
+            Assert.Equal("t2.left_arm.base", shoulder.getOtherSite(shoulder.getFromSite()).getFullName());
+            jcSite hand = figure.findSite("t2.left_arm.hand");
+            Assert.Equal(new[] { 20f, -10f, 0f }, Position(hand));
+
+            int before = figure.getTimestamp();
+            Assert.Equal(1, shoulder.setAngles(new[] { 0f, 90f, 0f }, 0));
+            Assert.True(figure.getTimestamp() > before);
+            float[] p = Position(hand);
+            Assert.Equal(80f, p[0], 3);
+            Assert.Equal(50f, p[1], 3);
+
+            float[] angles = new float[3];
+            shoulder.getAngles(angles, 0);
+            Assert.Equal(new[] { 0f, 90f, 0f }, angles);
+            Assert.Equal(1, figure.findJoint("left_hip").isGroup());
+            Assert.Null(figure.findJoint("nose"));
+            Assert.Null(figure.findSite("t2.left_arm.elbow"));
+            jcFigure.destroy(figure);
+        }
+
+        [Fact]
+        public void T2_AngleOutsideItsLimitsChangesNothing()
+        {
+            jcFigure figure = jcHuman.readFromFile("data/human.fig", "t2b").getFigure();
+            jcJoint waist = figure.findJoint("waist");
+            float[] lower = new float[3], upper = new float[3];
+            waist.getLowerLimits(lower, 0);
+            waist.getUpperLimits(upper, 0);
+            Assert.Equal(new[] { -30f, -30f, -45f }, lower);
+            Assert.Equal(new[] { 90f, 30f, 45f }, upper);
+
+            int before = figure.getTimestamp();
+            Assert.Equal(0, waist.setAngles(new[] { 100f, 0f, 0f }, 0));
+            float[] angles = new float[3];
+            waist.getAngles(angles, 0);
+            Assert.Equal(new[] { 0f, 0f, 0f }, angles);
+            Assert.Equal(before, figure.getTimestamp());
+            jcFigure.destroy(figure);
+        }
+
+        [Fact]
+        public void T2_LocationPlacesTheRootAndMatricesCompose()
+        {
+            jcHuman human = jcHuman.readFromFile("data/human.fig", "t2c");
+            jcFigure figure = human.getFigure();
+            jMatrix loc = new jMatrix();
+            float s = (float)Math.Sqrt(0.5);
+            loc.setQuaternion(new[] { s, 0f, s, 0f });
+            jVector t = new jVector();
+            t.set3(100f, 0f, 50f);
+            loc.setTranslation(t);
+            human.setLocation(loc);
+
+            float[] hand = Position(figure.findSite("t2c.left_arm.hand"));
+            Assert.Equal(100f, hand[0], 3);
+            Assert.Equal(-10f, hand[1], 3);
+            Assert.Equal(30f, hand[2], 3);
+
+            jMatrix back = new jMatrix();
+            figure.getLocation(back);
+            float[] q = new float[4];
+            back.getQuaternion(q);
+            Assert.Equal(s, q[0], 4);
+            Assert.Equal(s, q[2], 4);
+
+            // A followed by its inverse leaves no translation.
+            jMatrix inverse = new jMatrix();
+            figure.getLocation(inverse);
+            inverse.orthoInverse();
+            back.orthoMult(inverse);
+            Assert.Equal(0f, back.getTranslation().mag(), 3);
+            jcFigure.destroy(figure);
+        }
+
+        [Fact]
+        public void NullReferenceArgumentThrows()
+        {
+            jcFigure figure = jcHuman.readFromFile("data/human.fig", "tn").getFigure();
+            Assert.Throws<ArgumentNullException>(() => figure.getLocation(null));
+            Assert.Throws<ArgumentNullException>(() => new jVector().sub(null));
+            jcFigure.destroy(figure);
+        }
+
+        [Fact]
+        public void T3_PosturesTorsoShouldersAndProperties()
+        {
+            jcHuman human = jcHuman.readFromFile("data/human.fig", "t3");
+            jcFigure figure = human.getFigure();
+            Assert.Equal(2, figure.getNumPostures());
+            Assert.Equal("TPose", figure.getPosture(1).getName());
+            Assert.Equal(9f, figure.getHumanVersion());
+
+            Assert.Equal(1, human.poseBody("stand_relaxed"));
+            Assert.Equal(0, human.poseBody("kneel"));
+            jVector v = new jVector();
+            human.getTorsoAngles(v);
+            Assert.Equal(5f, v.get(0));
+            human.getShoulderAngles(jcHuman.sides.leftSide, v);
+            Assert.Equal(5f, v.get(1));
+
+            jcHumanBoundAngleSet saved = human.CreateBAS();
+            v.set3(20f, 10f, 0f);
+            Assert.Equal(1, human.bendTorso(jcHuman.torsoParams.torsoWaist, v));
+            v.set3(0f, 0f, 60f);
+            Assert.Equal(1, human.setShoulderAngles(jcHuman.sides.rightSide, v));
+            human.getShoulderUpperLimits(jcHuman.sides.rightSide, v);
+            Assert.Equal(30f, v.get(1));
+            v.set3(0f, 50f, 0f);
+            Assert.Equal(0, human.setShoulderAngles(jcHuman.sides.rightSide, v));
+            human.synchTorsoAngles();
+            human.synchShoulderAngles(jcHuman.sides.rightSide);
+
+            saved.Apply();
+            human.getTorsoAngles(v);
+            Assert.Equal(5f, v.get(0));
+            human.getShoulderAngles(jcHuman.sides.rightSide, v);
+            Assert.Equal(0f, v.get(2));
+
+            Assert.Equal("heel", human.getLandmarkSite(jcHuman.landmarkSite.leftHeel).getName());
+            Assert.Null(human.getLandmarkSite(jcHuman.landmarkSite.hPoint));
+            jcValue value = new jcValue();
+            Assert.Equal(1, figure.getProperty("handSide", value));
+            Assert.Equal("right", value.getString());
+            Assert.Equal(0, figure.getProperty("color", value));
+            jcFigure.destroy(figure);
+        }
+    }
+}
