@@ -527,6 +527,19 @@ namespace Jack.Toolkit
         }
     }
 
+    public class jsToolkit
+    {
+        public static int getNumAnthroDatabases()
+        {
+            int num = jsToolkitPINVOKE.getNumAnthroDatabases();
+            return num;
+        }
+        public static string getAnthroDatabaseName(int index)
+        {
+            string str = jsToolkitPINVOKE.getAnthroDatabaseName(index);
+            return str;
+        }
+    }
     /// <summary>
     /// Every operation is static and acts on global simulation state. An instance only carries a
     /// handle and is never needed to call them.

@@ -6474,6 +6474,12 @@ class jsToolkitPINVOKE {
   [DllImport("jsToolkit", EntryPoint="CSharp_jcSegment_savePsurfToFile")]
   public static extern int jcSegment_savePsurfToFile(HandleRef jarg1, string jarg2, int jarg3);
 
+  [DllImport("jsToolkit", EntryPoint="CSharp_getNumAnthroDatabases")]
+  public static extern int getNumAnthroDatabases();
+
+  [DllImport("jsToolkit", EntryPoint="CSharp_getAnthroDatabaseName")]
+  public static extern string getAnthroDatabaseName(int jarg1);
+
   [DllImport("jsToolkit", EntryPoint="CSharp_jcSim_advance")]
   public static extern int jcSim_advance();
 

@@ -4,7 +4,7 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-namespace Jack.Toolkit.Tests
+namespace Tests
 {
     public class ToolkitTests
     {
@@ -180,6 +180,53 @@ namespace Jack.Toolkit.Tests
             Assert.Equal("right", value.getString());
             Assert.Equal(0, figure.getProperty("color", value));
             jcFigure.destroy(figure);
+        }
+            [Fact]
+        public void T8_SkinMeshesAndMaterials()
+        {
+            jcHuman human = jcHuman.readFromFile("data/human.fig", "t8");
+            jcSmoothSkin skin = human.getSmoothSkin();
+            Assert.Equal(2, skin.getNumBones());
+            Assert.Equal(2, skin.getNumMeshes());
+            jcMeshGeometry mesh = skin.getMeshGeometry(1);
+            Assert.Equal(4, mesh.getNumNodes());
+            Assert.Equal(2, mesh.getNumFaces());
+            Assert.Equal(3, mesh.getFaceNode(1, 1));
+            int[] bones = new int[4];
+            float[] weights = new float[4];
+            mesh.getVertexBones(2, bones);
+            mesh.getVertexWeights(2, weights);
+            Assert.Equal(new[] { 1, 0, -1, -1 }, bones);
+            Assert.Equal(new[] { 0.5f, 0.5f, 0f, 0f }, weights);
+            mesh.getVertexUV(3, out float u, out float v);
+            Assert.Equal((1f, 1f), (u, v));
+
+            // The right arm turns 90 degrees about z at the shoulder (-20, 50, 0): a node bound to it
+            // alone follows; one bound half to each arm moves half as far.
+            jVector vert = new jVector(), norm = new jVector();
+            jVector angles = new jVector();
+            angles.set3(0f, -90f, 0f);
+            human.setShoulderAngles(jcHuman.sides.rightSide, angles);
+            mesh.getDeformedNodeCoords(0, vert, norm);
+            Assert.Equal(new[] { -80f, 50f, 0f }, new[] { (float)Math.Round(vert.get(0), 3), (float)Math.Round(vert.get(1), 3), vert.get(2) });
+            Assert.Equal(1f, norm.get(2), 3);
+            mesh.getDeformedNodeCoords(2, vert, norm);
+            Assert.Equal((-75f - 20f) / 2, vert.get(0), 3);
+            jMatrix bone = new jMatrix();
+            skin.getBone(1).getGlobal(bone);
+            Assert.Equal(-20f, bone.getTranslation().get(0), 3);
+
+            jcMaterial right = mesh.getMaterial(), left = skin.getMeshGeometry(0).getMaterial();
+            Assert.Equal("v70_handsAndForearms_handRight", right.getName());
+            Assert.Equal(right.getName(), right.name);
+            jVector color = new jVector();
+            right.getColor(color);
+            Assert.Equal(0.5f, color.get(1));
+            Assert.Equal("right_hand.png", right.getTextureFile());
+            Assert.EndsWith("data/right_hand.png", right.getTexturePath());
+            Assert.False(right.isTextureFromHumanArchive());
+            Assert.Null(left.getTextureFile());
+            jcFigure.destroy(human.getFigure());
         }
     }
 }

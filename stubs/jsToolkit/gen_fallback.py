@@ -2,7 +2,7 @@
 """Part of the native stand-in: writes the plain fallback for every entry that a P/Invoke class
 declares, as weak symbols that the hand-written entries override.
 
-  gen_fallback.py <PINVOKE.cs> <out.cpp>
+  gen_fallback.py <out dir> <PINVOKE.cs>...   writes fallback_<module>.cpp for each
 
 Upcasts return their argument, new_X makes an object, delete_X forgets it, X_f_set/X_f_get and
 X_setF/X_getF/X_isF keep and return a value per object, anything else does nothing and returns
@@ -54,17 +54,20 @@ def body(name, ret, args):
             return 'return (%s)tk_load_number(%s, "%s");' % (cret, self_, key)
     return 'return%s;' % zero if ret != 'void' else ';'
 
-def main(src, out):
+def main(src, outDir):
     text = open(src).read()
+    module = re.search(r'SWIGRegisterStringCallback_(\w+)', text).group(1)
     lines = ['// Generated at build time by gen_fallback.py from %s: the plain fallback of the native' % src.split('/')[-1],
              '// stand-in. Every entry is weak, so a hand-written entry of the same name overrides it.',
+             '#define SWIG_MODULE ' + module,
              '#include "model.h"', '']
     for entry, ret, name, params in DECL.findall(text):
         args = [(t.replace('[In, Out] ', ''), n) for t, n in re.findall(r'((?:\[In, Out\] )?[^,]+?) (jarg\d+)', params)]
         cret = 'char *' if ret == 'string' else ctype(ret)
         cargs = ', '.join('%s %s' % (ctype(t), n) for t, n in args)
         lines.append('extern "C" SWIGEXPORT __attribute__((weak)) %s CSharp_%s(%s) { %s }' % (cret, entry, cargs, body(name, ret, args)))
-    open(out, 'w').write('\n'.join(lines) + '\n')
+    open('%s/fallback_%s.cpp' % (outDir, module), 'w').write('\n'.join(lines) + '\n')
 
 if __name__ == '__main__':
-    main(sys.argv[1], sys.argv[2])
+    for src in sys.argv[2:]:
+        main(src, sys.argv[1])

@@ -8,7 +8,11 @@
 #define SWIGEXPORT __attribute__((visibility("default")))
 #define HIDDEN __attribute__((visibility("hidden")))
 
-// SWIG's C# runtime of one library (runtime.cpp, built into each library on its own).
+// SWIG's C# runtime of the module that SWIG_MODULE names (runtime.h): each source defines it first.
+#define SWIG_CAT2(a, b) a##b
+#define SWIG_CAT(a, b) SWIG_CAT2(a, b)
+#define swig_string SWIG_CAT(swig_string_, SWIG_MODULE)
+#define swig_null_argument SWIG_CAT(swig_null_argument_, SWIG_MODULE)
 HIDDEN char *swig_string(const char *s);
 HIDDEN void swig_null_argument(const char *message);
 // Raises ArgumentNullException in the caller's proxy and returns from the entry.

@@ -26,7 +26,8 @@
 //   face A B C                        a triangle of the current mesh, by node index
 //
 // Relative file names resolve against the working directory, then figures/ beside this library.
-#include "model.h"
+#define SWIG_MODULE jsToolkit
+#include "runtime.h"
 #include <cmath>
 #include <cstdio>
 #include <cstring>
@@ -637,4 +638,85 @@ API int CSharp_jcObject_getProperty(void *p, const char *name, void *value) {
   if (!f || !name || !f->properties.count(name)) return 0;
   tk_store_string(value, "String", f->properties[name].c_str());
   return 1;
+}
+
+// ---- Entries: skin, meshes and materials (T8) ----
+
+API void *CSharp_jcHuman_getSmoothSkin(void *h) { return ((Human *)h)->fig->skin; }
+API int CSharp_jcSmoothSkin_getNumBones(void *s) { return (int)((Skin *)s)->bones.size(); }
+API void *CSharp_jcSmoothSkin_getBone__SWIG_0(void *s, int i) {
+  auto &all = ((Skin *)s)->bones;
+  return i >= 0 && i < (int)all.size() ? all[i] : nullptr;
+}
+API void CSharp_jcBone_getGlobal(void *b, void *m) {
+  NEED(m, "jMatrix");
+  Mat &g = ((Bone *)b)->seg->global;
+  memcpy(((Mat *)m)->r, g.r, sizeof g.r);
+  memcpy(((Mat *)m)->t, g.t, sizeof g.t);
+}
+API int CSharp_jcSmoothSkin_getNumMeshes(void *s) { return (int)((Skin *)s)->meshes.size(); }
+API void *CSharp_jcSmoothSkin_getMeshGeometry__SWIG_0(void *s, int i) {
+  auto &all = ((Skin *)s)->meshes;
+  return i >= 0 && i < (int)all.size() ? all[i] : nullptr;
+}
+API int CSharp_jcMeshGeometry_getNumNodes(void *m) { return (int)((MeshGeometry *)m)->nodes.size(); }
+API int CSharp_jcMeshGeometry_getNumFaces(void *m) { return (int)((MeshGeometry *)m)->faces.size() / 3; }
+API int CSharp_jcMeshGeometry_getFaceNode(void *m, int face, int corner) {
+  return ((MeshGeometry *)m)->faces[face * 3 + corner];
+}
+// Linear blend skinning: each bone moves the node from its segment's rest place to where the
+// segment is now.
+API void CSharp_jcMeshGeometry_getDeformedNodeCoords(void *m, int node, void *vert, void *norm) {
+  NEED(vert, "jVector");
+  NEED(norm, "jVector");
+  MeshGeometry *mesh = (MeshGeometry *)m;
+  const MeshNode &n = mesh->nodes[node];
+  float p[3] = {0, 0, 0}, q[3] = {0, 0, 0}, total = 0;
+  for (int i = 0; i < 4; i++) {
+    if (n.bones[i] < 0) continue;
+    Segment *seg = mesh->fig->skin->bones[n.bones[i]]->seg;
+    Mat move = seg->rest.inverse().then(seg->global);
+    float a[3], b[3];
+    move.apply(n.p, a);
+    move.rotate(n.n, b);
+    for (int k = 0; k < 3; k++) {
+      p[k] += n.weights[i] * a[k];
+      q[k] += n.weights[i] * b[k];
+    }
+    total += n.weights[i];
+  }
+  for (int k = 0; k < 3 && total == 0; k++) {
+    p[k] = n.p[k];
+    q[k] = n.n[k];
+  }
+  memcpy(((Vec *)vert)->v, p, sizeof p);
+  memcpy(((Vec *)norm)->v, q, sizeof q);
+}
+API int CSharp_jcMeshGeometry_getVertexUV(void *m, int node, float *u, float *v) {
+  const MeshNode &n = ((MeshGeometry *)m)->nodes[node];
+  *u = n.uv[0];
+  *v = n.uv[1];
+  return 1;
+}
+API int CSharp_jcMeshGeometry_getVertexBones(void *m, int node, int *bones) {
+  memcpy(bones, ((MeshGeometry *)m)->nodes[node].bones, 4 * sizeof(int));
+  return 1;
+}
+API int CSharp_jcMeshGeometry_getVertexWeights(void *m, int node, float *weights) {
+  memcpy(weights, ((MeshGeometry *)m)->nodes[node].weights, 4 * sizeof(float));
+  return 1;
+}
+API void *CSharp_jcMeshGeometry_getMaterial__SWIG_1(void *m) { return ((MeshGeometry *)m)->material; }
+API char *CSharp_jcObject_name_get(void *p) { return swig_string(((Obj *)p)->name.c_str()); }
+API void CSharp_jcMaterial_getColor(void *m, void *v) {
+  NEED(v, "jVector");
+  memcpy(((Vec *)v)->v, ((Material *)m)->color, 3 * sizeof(float));
+}
+API char *CSharp_jcMaterial_getTextureFile(void *m) {
+  Material *mat = (Material *)m;
+  return mat->texture.empty() ? nullptr : swig_string(mat->texture.c_str());
+}
+API char *CSharp_jcMaterial_getTexturePath(void *m) {
+  Material *mat = (Material *)m;
+  return mat->texture.empty() ? nullptr : swig_string(mat->texturePath.c_str());
 }

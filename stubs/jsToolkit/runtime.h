@@ -1,9 +1,7 @@
-// Native stand-in: SWIG's C# runtime for one library, built into each of them with
-// -DSWIG_MODULE=<module>. The managed side registers its exception and string callbacks here.
+// Native stand-in: SWIG's C# runtime for one module, included once by the module's hand-written
+// source after it defines SWIG_MODULE. The managed side registers its exception and string
+// callbacks here.
 #include "model.h"
-
-#define SWIG_CAT2(a, b) a##b
-#define SWIG_CAT(a, b) SWIG_CAT2(a, b)
 
 typedef void (*ExceptionCallback)(const char *);
 typedef void (*ExceptionArgumentCallback)(const char *, const char *);

@@ -1,0 +1,84 @@
+using System;
+using System.Reflection;
+using Jack.Unity;
+using UnityEngine;
+
+namespace Example
+{
+    /// <summary>
+    /// Plays the engine's part: starts the Toolkit component, creates a human, runs frames, and
+    /// prints what the engine-side calls give.
+    /// </summary>
+    public static class Program
+    {
+        /// <summary>
+        /// One frame: Update on every MonoBehaviour, as the engine calls it.
+        /// </summary>
+        static void Frame()
+        {
+            foreach (MonoBehaviour behaviour in UnityEngine.Object.FindObjectsOfType<MonoBehaviour>())
+                behaviour.GetType().GetMethod("Update", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(behaviour, null);
+        }
+
+        public static void Main()
+        {
+            new GameObject("Jack Toolkit").AddComponent<Toolkit>();
+            Human human = Human.Create(Human.Gender.Male);
+            Frame();
+            Console.WriteLine("Human: " + human.GetName());
+
+            Transform t = new GameObject("probe").transform;
+            Console.WriteLine("Joints:");
+            foreach (string joint in human.GetJointNames())
+            {
+                human.GetJointTransform(joint, t);
+                human.GetJointAngles(joint, out float[] angles);
+                Console.WriteLine("  {0} at {1}, angles [{2}]", joint, t.position, string.Join(", ", angles));
+            }
+
+            Transform bone = human.gameObject.GetComponent<SkinnedMeshRenderer>().bones[3];
+            Console.WriteLine("Left arm bone before: {0} {1}", bone.position, bone.rotation);
+            human.SetJointAngles("left_shoulder", new[] { 45f, 30f, 0f });
+            Frame();
+            Console.WriteLine("Left shoulder set to [45, 30, 0]; left arm bone follows: {0} {1}", bone.position, bone.rotation);
+            Console.WriteLine("Closest joint to (0, 1.5, 0): " + human.GetClosestJointName(new Vector3(0, 1.5f, 0)));
+
+            Console.WriteLine("Postures: " + string.Join(", ", human.GetPostureNames()));
+            Console.WriteLine("Pose TPose: " + human.Pose("TPose") + ", pose kneel: " + human.Pose("kneel"));
+
+            human.SetTorsoAngles(new Vector3(20, 10, 5));
+            human.GetTorsoAngles(out Vector3 torso);
+            human.GetTorsoLimits(out Vector3 torsoLow, out Vector3 torsoHigh);
+            Console.WriteLine("Torso angles {0}, limits {1} to {2}", torso, torsoLow, torsoHigh);
+            human.SetShoulderAngles(Human.Side.right, new Vector3(30, -20, 10));
+            human.GetShoulderAngles(Human.Side.right, out Vector3 shoulder);
+            human.GetShoulderLimits(Human.Side.right, out Vector3 shoulderLow, out Vector3 shoulderHigh);
+            Console.WriteLine("Right shoulder angles {0}, limits {1} to {2}; both sides: {3}", shoulder, shoulderLow, shoulderHigh,
+                human.SetShoulderAngles(Human.Side.both, shoulder));
+
+            Transform place = new GameObject("place").transform;
+            place.SetPositionAndRotation(new Vector3(2, 0, 1), new Quaternion(0, 0.7071068f, 0, 0.7071068f));
+            human.SetLocation(place);
+            Frame();
+            human.GetSiteTransform("left_arm.hand", t);
+            Console.WriteLine("After SetLocation to {0}: left hand at {1}, root at {2}", place.position, t.position, human.gameObject.transform.position);
+
+            SkinnedMeshRenderer renderer = human.gameObject.GetComponent<SkinnedMeshRenderer>();
+            human.Highlight(true, new Color(1, 0, 0), "v90_male_skin");
+            foreach (Material m in renderer.materials)
+                Console.WriteLine("  highlighted: {0} {1} {2}", m.name, m.shader.name, m.color);
+            human.Highlight(false);
+            foreach (Material m in renderer.materials)
+                Console.WriteLine("  back: {0} {1} {2}", m.name, m.shader.name, m.color);
+
+            Human.State state = human.CreateHumanState();
+            human.Pose("stand_relaxed");
+            state.Restore();
+            human.GetTorsoAngles(out torso);
+            Console.WriteLine("State restored: torso angles " + torso);
+            Console.WriteLine("Humans: " + Human.GetHumans().Count + ", found by object: " + (Human.Find(human.gameObject) == human));
+            human.Destroy();
+            Console.WriteLine("Destroyed; humans: " + Human.GetHumans().Count);
+        }
+    }
+}
