@@ -1,5 +1,8 @@
 using System;
 using Jack.Toolkit;
+using Jack.Toolkit.Analysis;
+using Jack.Toolkit.Posturing;
+using Jack.Toolkit.StaticStrength;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -226,6 +229,125 @@ namespace Tests
             Assert.EndsWith("data/right_hand.png", right.getTexturePath());
             Assert.False(right.isTextureFromHumanArchive());
             Assert.Null(left.getTextureFile());
+            jcFigure.destroy(human.getFigure());
+        }
+            [Fact]
+        public void T4_ScalingByStature()
+        {
+            Assert.Equal(3, Jack.Toolkit.jsToolkit.getNumAnthroDatabases());
+            Assert.Equal("NHANES", Jack.Toolkit.jsToolkit.getAnthroDatabaseName(1));
+            jcHuman human = jcHuman.readFromFile("data/human.fig", "t4");
+            Assert.Null(human.getAnthroscale());
+            Assert.Null(human.initAnthroscale("nope"));
+            jcAnthroScale scale = human.initAnthroscale("ANSUR");
+            scale.changeAnthroDatabase("CAESAR");
+            Assert.Equal("CAESAR", human.getAnthroscale().getAntrhoDatabaseName());
+            scale.setWaistToHipRatio(0.87f);
+
+            Assert.Equal(jcAnthroScale.ANTHRO_MSG.INVALID_ARGUMENTS, scale.scaleHeightNweight(0f, 80f));
+            Assert.Equal(jcAnthroScale.ANTHRO_MSG.INVALID_ARGUMENTS, scale.scaleHeightNweight(180f, -1f));
+            Assert.Equal(jcAnthroScale.ANTHRO_MSG.SUCCESS, scale.scaleHeightNweight(340f, 80f));
+            Assert.Equal(new[] { 40f, -20f, 0f }, Position(human.getFigure().findSite("t4.left_arm.hand")));
+            jVector vert = new jVector(), norm = new jVector();
+            human.getSmoothSkin().getMeshGeometry(0).getDeformedNodeCoords(1, vert, norm);
+            Assert.Equal(50f, vert.get(0), 3);
+            jcFigure.destroy(human.getFigure());
+        }
+
+        [Fact]
+        public void T5_StaticStrengthLoads()
+        {
+            jcHuman human = jcHuman.readFromFile("data/human.fig", "t5");
+            jmStaticStrength ss = jmStaticStrength.getHandle(human);
+            jcSite hand = human.getLandmarkSite(jcHuman.landmarkSite.leftHand);
+            jVector load = new jVector();
+            Assert.Null(ss.getLoadType(hand));
+            Assert.Equal(0, ss.getSiteLoad(hand, load));
+            load.set3(0f, -50f, 10f);
+            Assert.Equal(1, ss.setLoad(hand, load, 1));
+            Assert.Equal("local", jmStaticStrength.getHandle(human).getLoadType(hand));
+            ss.setLoad(hand, load, 0);
+            Assert.Equal("global", ss.getLoadType(hand));
+            jVector back = new jVector();
+            Assert.Equal(1, ss.getSiteLoad(hand, back));
+            Assert.Equal(10f, back.get(2));
+            Assert.Throws<ArgumentNullException>(() => ss.setLoad(hand, null, 0));
+            Assert.Equal(1, ss.removeLoad(hand));
+            Assert.Null(ss.getLoadType(hand));
+            jcFigure.destroy(human.getFigure());
+        }
+
+        [Fact]
+        public void T6_ForceSolverFailsMoreUnderAHeavierLoad()
+        {
+            jcHuman human = jcHuman.readFromFile("data/human.fig", "t6");
+            jmStaticStrength ss = jmStaticStrength.getHandle(human);
+            jVector load = new jVector();
+            load.set3(0f, -120f, 0f);
+            ss.setLoad(human.getLandmarkSite(jcHuman.landmarkSite.rightHand), load, 0);
+            ForceSolver.Init();
+            Assert.True(ForceSolver.IsInited());
+            ForceSolver fs = ForceSolver.Create(human);
+            Assert.True(fs.Run(false, true, 1.0, 60.0, ForceSolver.e_durationRange.lessThan0_2sec, true));
+            // 120 N leaves the right wrist 20 percent capable, below the cutoff of 25.
+            Assert.Equal(2, fs.CheckForFailure());
+            Assert.True(fs.GetJointFailure(SSP.JOINT_ANGLE_INDEX.WRIST_RAD_ULNAR_DEV_RIGHT));
+            Assert.False(fs.GetJointFailure(SSP.JOINT_ANGLE_INDEX.WRIST_FLEX_EXT_LEFT));
+            Assert.Equal(20.0, fs.GetJointData(SSP.SSP_ARRAY_TYPE.PERCENT_STRENGTH_CAPABLE, SSP.JOINT_ANGLE_INDEX.WRIST_FLEX_EXT_RIGHT), 6);
+            Assert.Equal(100.0, fs.GetJointData(SSP.SSP_ARRAY_TYPE.PERCENT_STRENGTH_CAPABLE, SSP.JOINT_ANGLE_INDEX.WRIST_FLEX_EXT_LEFT), 6);
+            Assert.Equal(400.0 + 8 * 120, fs.GetLBAdata(LBA_TYPE.COMPRESSION), 6);
+            Assert.Equal(240.0, fs.GetLBAdata(LBA_TYPE.LATERAL_SHEAR), 6);
+            Assert.False(fs.GetLBAfailure(LBA_TYPE.LATERAL_SHEAR));
+
+            // A higher cutoff fails the right forearm (40 percent) too, a lower limit the lateral shear.
+            Assert.Equal(1, fs.SetCutoffCapable(50.0));
+            Assert.Equal(50.0, fs.GetCutoffCapable());
+            fs.SetLBAlimit(LBA_TYPE.LATERAL_SHEAR, 200.0);
+            Assert.Equal(200.0, fs.GetLBAlimit(LBA_TYPE.LATERAL_SHEAR));
+            Assert.Equal(4, fs.CheckForFailure());
+            Assert.True(fs.GetJointFailure(SSP.JOINT_ANGLE_INDEX.FOREARM_SUP_PRO_RIGHT));
+            Assert.True(fs.GetLBAfailure(LBA_TYPE.LATERAL_SHEAR));
+            Assert.False(fs.GetLBAfailure(LBA_TYPE.COMPRESSION));
+
+            // A heavier load fails more, and the legs only when they are not ignored.
+            load.set3(0f, -1300f, 0f);
+            ss.setLoad(human.getLandmarkSite(jcHuman.landmarkSite.rightHand), load, 0);
+            fs.Run(false, true, 1.0, 60.0, ForceSolver.e_durationRange.lessThan0_2sec, true);
+            int withoutLegs = fs.CheckForFailure();
+            Assert.True(withoutLegs > 4);
+            Assert.True(fs.GetLBAfailure(LBA_TYPE.COMPRESSION));
+            fs.Run(false, true, 1.0, 60.0, ForceSolver.e_durationRange.lessThan0_2sec, false);
+            Assert.True(fs.CheckForFailure() > withoutLegs);
+            Assert.True(fs.GetJointFailure(SSP.JOINT_ANGLE_INDEX.ANKLE_FLEX_EXT_LEFT));
+            ForceSolver.Destroy(fs);
+            jcFigure.destroy(human.getFigure());
+        }
+
+        [Fact]
+        public void T7_PosturePrediction()
+        {
+            jcHuman human = jcHuman.readFromFile("data/human.fig", "t7");
+            jackPostureInput input = new jackPostureInput();
+            jMatrix start = input.getManipGlyphInitialLoc(human, jackPostureInput.e_postureGoal.L_HAND);
+            Assert.Equal(new[] { 20f, -10f, 0f }, new[] { start.getTranslation().get(0), start.getTranslation().get(1), start.getTranslation().get(2) });
+            Assert.Equal(0f, input.getManipGlyphInitialLoc(human, jackPostureInput.e_postureGoal.L_KNEE).getTranslation().mag());
+
+            jVector t = new jVector();
+            t.set3(1f, 2f, 3f);
+            start.setTranslation(t);
+            input.setPostureGoal(jackPostureInput.e_postureGoal.L_HAND, start);
+            input.setPostureGoal(jackPostureInput.e_postureGoal.VISION, start);
+            input.clearPostureGoal(jackPostureInput.e_postureGoal.VISION);
+            input.reachMode = jackPostureInput.e_reachMode.WAIST;
+            input.lHandGoalOption = jackPostureInput.e_handGoalOption.POSITION_3DOF;
+            input.rHandGoalOption = jackPostureInput.e_handGoalOption.NEUTRALIZE_WRIST;
+            input.lHandShape = "fist";
+            input.rHandShape = "neutral";
+            Assert.Equal("t7: L_HAND at (1, 2, 3); reach WAIST; left hand POSITION_3DOF fist; right hand NEUTRALIZE_WRIST neutral",
+                Jack.Toolkit.Posturing.jsToolkit.solveJackPosture(human, input));
+            input.clearInputs();
+            Assert.StartsWith("t7: no goals", Jack.Toolkit.Posturing.jsToolkit.solveJackPosture(human, input));
+            Assert.Throws<ArgumentNullException>(() => input.setPostureGoal(jackPostureInput.e_postureGoal.PELVIS, null));
             jcFigure.destroy(human.getFigure());
         }
     }

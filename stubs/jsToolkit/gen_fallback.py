@@ -62,7 +62,7 @@ def main(src, outDir):
              '#define SWIG_MODULE ' + module,
              '#include "model.h"', '']
     for entry, ret, name, params in DECL.findall(text):
-        args = [(t.replace('[In, Out] ', ''), n) for t, n in re.findall(r'((?:\[In, Out\] )?[^,]+?) (jarg\d+)', params)]
+        args = [(t.strip().replace('[In, Out] ', ''), n) for t, n in re.findall(r'((?:\[In, Out\] )?[^,]+?) (jarg\d+)', params)]
         cret = 'char *' if ret == 'string' else ctype(ret)
         cargs = ', '.join('%s %s' % (ctype(t), n) for t, n in args)
         lines.append('extern "C" SWIGEXPORT __attribute__((weak)) %s CSharp_%s(%s) { %s }' % (cret, entry, cargs, body(name, ret, args)))

@@ -132,6 +132,8 @@ struct Figure : Obj {
   Posture *findPosture(const std::string &name) const;
 };
 
+enum { LEFT_HEEL = 2, LEFT_HAND = 4, RIGHT_HAND = 5 };  // members of jcHuman.landmarkSite
+
 struct HandLoad {
   float load[3];
   bool local;
@@ -144,6 +146,11 @@ struct Human : Obj {
   Joint *torso = nullptr;
   Joint *shoulder[2] = {nullptr, nullptr};
   std::map<Site *, HandLoad> loads;
+  Obj *anthroScale = nullptr, *staticStrength = nullptr;
+  ~Human() {
+    delete anthroScale;
+    delete staticStrength;
+  }
 };
 
 struct Scene : Obj {

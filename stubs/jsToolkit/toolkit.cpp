@@ -720,3 +720,59 @@ API char *CSharp_jcMaterial_getTexturePath(void *m) {
   Material *mat = (Material *)m;
   return mat->texture.empty() ? nullptr : swig_string(mat->texturePath.c_str());
 }
+
+// ---- Entries: anthropometric scaling (T4) ----
+
+static const char *databases[] = {"ANSUR", "NHANES", "CAESAR"};
+
+static bool knownDatabase(const char *name) {
+  for (const char *d : databases)
+    if (name && !strcmp(d, name)) return true;
+  return false;
+}
+
+struct AnthroScale : Obj {
+  Human *human;
+  float waistToHip = 0.9f, weight = 0;
+};
+
+API int CSharp_getNumAnthroDatabases() { return 3; }
+API char *CSharp_getAnthroDatabaseName(int i) { return i >= 0 && i < 3 ? swig_string(databases[i]) : nullptr; }
+API void *CSharp_jcHuman_initAnthroscale__SWIG_0(void *h, const char *database) {
+  Human *human = (Human *)h;
+  if (!knownDatabase(database)) return nullptr;
+  if (!human->anthroScale) human->anthroScale = new AnthroScale();
+  AnthroScale *a = (AnthroScale *)human->anthroScale;
+  a->human = human;
+  a->name = database;
+  return a;
+}
+API void *CSharp_jcHuman_initAnthroscale__SWIG_1(void *h) { return CSharp_jcHuman_initAnthroscale__SWIG_0(h, databases[0]); }
+API void *CSharp_jcHuman_getAnthroscale(void *h) { return ((Human *)h)->anthroScale; }
+API char *CSharp_jcAnthroScale_getAntrhoDatabaseName(void *a) { return swig_string(((AnthroScale *)a)->name.c_str()); }
+API void CSharp_jcAnthroScale_changeAnthroDatabase(void *a, const char *database) {
+  if (knownDatabase(database)) ((AnthroScale *)a)->name = database;
+}
+API void CSharp_jcAnthroScale_setWaistToHipRatio__SWIG_0(void *a, float ratio) { ((AnthroScale *)a)->waistToHip = ratio; }
+// The stand-in scales the whole body evenly: site offsets and mesh nodes by the new stature over
+// the old.
+API int CSharp_jcAnthroScale_scaleHeightNweight__SWIG_1(void *p, float stature, float weight) {
+  const int SUCCESS = 0, INVALID_ARGUMENTS = 5;
+  AnthroScale *a = (AnthroScale *)p;
+  if (stature <= 0 || weight <= 0) return INVALID_ARGUMENTS;
+  Figure *f = a->human->fig;
+  float k = stature / a->human->stature;
+  for (Site *s : f->sites)
+    for (float &t : s->offset.t) t *= k;
+  for (MeshGeometry *m : f->skin ? f->skin->meshes : std::vector<MeshGeometry *>())
+    for (MeshNode &n : m->nodes)
+      for (float &c : n.p) c *= k;
+  a->human->stature = stature;
+  a->weight = weight;
+  place(f, true);
+  f->changed();
+  return SUCCESS;
+}
+API int CSharp_jcAnthroScale_scaleHeightNweight__SWIG_0(void *a, float stature, float weight, void *) {
+  return CSharp_jcAnthroScale_scaleHeightNweight__SWIG_1(a, stature, weight);
+}
