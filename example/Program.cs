@@ -71,6 +71,33 @@ namespace Example
             foreach (Material m in renderer.materials)
                 Console.WriteLine("  back: {0} {1} {2}", m.name, m.shader.name, m.color);
 
+            Console.WriteLine("Scaling databases: " + string.Join(", ", Human.GetScalingDatabaseNames()));
+            human.GetSiteTransform("left_leg.heel", t);
+            Vector3 heel = t.position;
+            Console.WriteLine("Scale to 190 cm, 85 kg: {0}; unknown database: {1}", human.Scale("ANSUR", 190f, 85f), human.Scale("nope", 190f, 85f));
+            human.GetSiteTransform("left_leg.heel", t);
+            Console.WriteLine("  left heel before {0}, after {1}; mesh top {2:F2} m", heel, t.position,
+                System.Linq.Enumerable.Max(renderer.sharedMesh.vertices, v => v.y));
+
+            human.SetHandLoad(Human.Side.left, new Vector3(0, -400, 0));
+            human.SetHandLoad(Human.Side.right, new Vector3(5, -20, 0), true);
+            human.GetHandLoad(Human.Side.right, out Vector3 load, out bool local);
+            Console.WriteLine("Right hand load {0}, local {1}; both hands: {2}", load, local, human.SetHandLoad(Human.Side.both, load));
+            Human.ForceSolverResults results = human.RunForceSolver();
+            foreach (var failure in results.SSPjointFailures)
+                Console.WriteLine("  fails: {0}, {1:F0}% capable", failure.Key, failure.Value);
+            foreach (var failure in results.LBAjointFailures)
+                Console.WriteLine("  fails: {0}, {1:F0} N", failure.Key, failure.Value);
+            human.ClearHandLoad(Human.Side.left);
+
+            Human.JackPostureSolver solver = new Human.JackPostureSolver();
+            solver.GetManipGlyphInitialLoc(human, Human.JackPostureSolver.E_PostureGoal.L_HAND, t);
+            Console.WriteLine("Left hand manipulator starts at " + t.position);
+            t.position = new Vector3(2.3f, 1.2f, 1.5f);
+            solver.SetPostureInput(Human.JackPostureSolver.E_PostureGoal.L_HAND, t);
+            solver.HandShape[0] = "fist";
+            Console.WriteLine("Posture solver: " + solver.SolvePosture(human));
+
             Human.State state = human.CreateHumanState();
             human.Pose("stand_relaxed");
             state.Restore();

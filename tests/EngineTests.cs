@@ -286,5 +286,141 @@ namespace Tests
             Assert.Null(jcGlobal.getScene().findFigure("u14"));
             Assert.DoesNotContain(UnityEngine.Object.FindObjectsOfType<Transform>(), t => t.gameObject == h.gameObject);
         }
+            [Fact]
+        public void U8_ScaleKeepsTheLeftHeelAndRebuildsTheMesh()
+        {
+            Assert.Equal(new[] { "ANSUR", "NHANES", "CAESAR" }, Human.GetScalingDatabaseNames());
+            Human h = Human.Create(Human.Gender.Male, Human.ClothingStyle.Casual, "u8");
+            Transform place = NewTransform();
+            place.position = new Vector3(1, 0, 2);
+            h.SetLocation(place);
+            h.SetHandLoad(Human.Side.right, new Vector3(0, -30, 0));
+            Transform heel = NewTransform();
+            h.GetSiteTransform("left_leg.heel", heel);
+            Vector3 before = heel.position;
+            float height = h.gameObject.GetComponent<SkinnedMeshRenderer>().sharedMesh.vertices.Max(v => v.y);
+
+            Assert.True(h.Scale("ANSUR", 210f, 90f));
+            h.GetSiteTransform("left_leg.heel", heel);
+            Assert.Equal(0f, (heel.position - before).x, 4);
+            Assert.Equal(0f, (heel.position - before).y, 4);
+            Assert.Equal(0f, (heel.position - before).z, 4);
+            float scaled = h.gameObject.GetComponent<SkinnedMeshRenderer>().sharedMesh.vertices.Max(v => v.y);
+            Assert.Equal(height * 210f / 175f, scaled, 3);
+            Assert.True(h.GetHandLoad(Human.Side.right, out Vector3 load, out _));
+            Assert.Equal(-30f, load.y, 4);
+
+            Assert.False(h.Scale("ANSUR", 0f, 90f));
+            h.Destroy();
+        }
+
+        [Fact]
+        public void U8_OldHumansAndUnknownDatabasesAreNotScaled()
+        {
+            Human old = Human.Create("data/human7.fig", "old");
+            System.IO.StringWriter log = new System.IO.StringWriter();
+            System.IO.TextWriter error = Console.Error;
+            Console.SetError(log);
+            try
+            {
+                Assert.False(old.Scale("ANSUR", 180f, 80f));
+            }
+            finally
+            {
+                Console.SetError(error);
+            }
+            Assert.Contains("Can not scale this version human yet", log.ToString());
+
+            Human h = Human.Create(Human.Gender.Male, Human.ClothingStyle.Casual, "u8b");
+            Assert.False(h.Scale("nope", 180f, 80f));
+            Assert.True(h.Scale("NHANES", 180f, 80f));
+            Assert.False(h.Scale("nope", 190f, 80f));
+            h.Destroy();
+        }
+
+        [Fact]
+        public void U9_HandLoadsReadBackInEngineCoordinates()
+        {
+            Human h = Human.Create(Human.Gender.Male, Human.ClothingStyle.Casual, "u9");
+            Assert.False(h.GetHandLoad(Human.Side.left, out _, out _));
+            Assert.True(h.SetHandLoad(Human.Side.left, new Vector3(10, -50, 5), true));
+            Assert.True(h.SetHandLoad(Human.Side.right, new Vector3(-3, -20, 0)));
+            Assert.True(h.GetHandLoad(Human.Side.left, out Vector3 load, out bool local));
+            Assert.Equal((10f, -50f, 5f, true), ((float)Math.Round(load.x, 4), (float)Math.Round(load.y, 4), (float)Math.Round(load.z, 4), local));
+            Assert.True(h.GetHandLoad(Human.Side.right, out load, out local));
+            Assert.Equal((-3f, false), ((float)Math.Round(load.x, 4), local));
+
+            // The toolkit holds the load with x mirrored.
+            jVector jack = new jVector();
+            Jack.Toolkit.StaticStrength.jmStaticStrength.getHandle(jcGlobal.getScene().findHuman("u9"))
+                .getSiteLoad(jcGlobal.getScene().findHuman("u9").getLandmarkSite(jcHuman.landmarkSite.leftHand), jack);
+            Assert.Equal(-10f, jack.get(0), 4);
+
+            Assert.True(h.ClearHandLoad(Human.Side.left));
+            Assert.False(h.ClearHandLoad(Human.Side.left));
+            Assert.False(h.GetHandLoad(Human.Side.left, out _, out _));
+            Assert.False(h.SetHandLoad(Human.Side.both, new Vector3(0, -1, 0)));
+            Assert.False(h.GetHandLoad(Human.Side.both, out _, out _));
+            Assert.False(h.ClearHandLoad(Human.Side.both));
+            h.Destroy();
+        }
+
+        [Fact]
+        public void U10_ForceSolverNamesTheFailingJoints()
+        {
+            Human h = Human.Create(Human.Gender.Male, Human.ClothingStyle.Casual, "u10");
+            h.SetHandLoad(Human.Side.left, new Vector3(0, -20, 0));
+            Human.ForceSolverResults light = h.RunForceSolver();
+            Assert.Empty(light.SSPjointFailures);
+            Assert.Empty(light.LBAjointFailures);
+
+            h.SetHandLoad(Human.Side.left, new Vector3(0, -400, 0));
+            Human.ForceSolverResults heavy = h.RunForceSolver();
+            Assert.Equal(new[] { "L Wrist Flx", "L Wrist Dev", "L Wr SuPr", "L Elbow", "L Sh AbAd", "L Sh FwBk", "L Sh Hmrl" },
+                heavy.SSPjointFailures.Keys);
+            Assert.Equal(0.0, heavy.SSPjointFailures["L Elbow"]);
+            Assert.Equal(new[] { "L4/L5 Comp" }, heavy.LBAjointFailures.Keys);
+            Assert.Equal(400.0 + 8 * 400, heavy.LBAjointFailures["L4/L5 Comp"], 3);
+            h.Destroy();
+        }
+
+        [Fact]
+        public void U11_PostureSolver()
+        {
+            Human h = Human.Create(Human.Gender.Male, Human.ClothingStyle.Casual, "u11");
+            Human.JackPostureSolver solver = new Human.JackPostureSolver();
+            Transform start = NewTransform(), hand = NewTransform();
+            solver.GetManipGlyphInitialLoc(h, Human.JackPostureSolver.E_PostureGoal.R_HAND, start);
+            h.GetSiteTransform("right_arm.hand", hand);
+            Assert.Equal(0f, (start.position - hand.position).x, 4);
+            Assert.Equal(0f, (start.position - hand.position).y, 4);
+
+            start.position = new Vector3(0.5f, 1f, 0.25f);
+            solver.SetPostureInput(Human.JackPostureSolver.E_PostureGoal.R_HAND, start);
+            solver.SetPostureInput(Human.JackPostureSolver.E_PostureGoal.PELVIS, start);
+            solver.ClearPostureInput(Human.JackPostureSolver.E_PostureGoal.PELVIS);
+            solver.ReachMode = Human.JackPostureSolver.E_ReachMode.SHOULDER;
+            solver.HandShape[1] = "fist";
+            Assert.Equal("u11: R_HAND at (-50, 100, 25); reach SHOULDER; left hand LOCATION_6DOF neutral; right hand LOCATION_6DOF fist",
+                solver.SolvePosture(h));
+            solver.ClearAllPostureInputs();
+            Assert.Equal("u11: no goals; reach FULL_BODY; left hand LOCATION_6DOF neutral; right hand LOCATION_6DOF neutral",
+                solver.SolvePosture(h));
+            h.Destroy();
+        }
+
+        [Fact]
+        public void U13_StateWithHandLoadsPutsThemBack()
+        {
+            Human h = Human.Create(Human.Gender.Male, Human.ClothingStyle.Casual, "u13b");
+            h.SetHandLoad(Human.Side.right, new Vector3(1, -40, 0), true);
+            Human.State state = h.CreateHumanState(true);
+            h.SetHandLoad(Human.Side.right, new Vector3(0, -5, 0));
+            h.SetHandLoad(Human.Side.left, new Vector3(0, -5, 0));
+            Assert.True(state.Restore());
+            Assert.True(h.GetHandLoad(Human.Side.right, out Vector3 load, out bool local));
+            Assert.Equal((1f, -40f, true), ((float)Math.Round(load.x, 4), (float)Math.Round(load.y, 4), local));
+            h.Destroy();
+        }
     }
 }

@@ -240,6 +240,8 @@ namespace Tests
             Assert.Null(human.getAnthroscale());
             Assert.Null(human.initAnthroscale("nope"));
             jcAnthroScale scale = human.initAnthroscale("ANSUR");
+            scale.changeAnthroDatabase("nope");
+            Assert.Equal(jcAnthroScale.ANTHRO_MSG.FAIL, scale.scaleHeightNweight(180f, 80f));
             scale.changeAnthroDatabase("CAESAR");
             Assert.Equal("CAESAR", human.getAnthroscale().getAntrhoDatabaseName());
             scale.setWaistToHipRatio(0.87f);

@@ -751,14 +751,15 @@ API void *CSharp_jcHuman_initAnthroscale__SWIG_1(void *h) { return CSharp_jcHuma
 API void *CSharp_jcHuman_getAnthroscale(void *h) { return ((Human *)h)->anthroScale; }
 API char *CSharp_jcAnthroScale_getAntrhoDatabaseName(void *a) { return swig_string(((AnthroScale *)a)->name.c_str()); }
 API void CSharp_jcAnthroScale_changeAnthroDatabase(void *a, const char *database) {
-  if (knownDatabase(database)) ((AnthroScale *)a)->name = database;
+  ((AnthroScale *)a)->name = database ? database : "";
 }
 API void CSharp_jcAnthroScale_setWaistToHipRatio__SWIG_0(void *a, float ratio) { ((AnthroScale *)a)->waistToHip = ratio; }
 // The stand-in scales the whole body evenly: site offsets and mesh nodes by the new stature over
 // the old.
 API int CSharp_jcAnthroScale_scaleHeightNweight__SWIG_1(void *p, float stature, float weight) {
-  const int SUCCESS = 0, INVALID_ARGUMENTS = 5;
+  const int SUCCESS = 0, FAIL = 1, INVALID_ARGUMENTS = 5;
   AnthroScale *a = (AnthroScale *)p;
+  if (!knownDatabase(a->name.c_str())) return FAIL;
   if (stature <= 0 || weight <= 0) return INVALID_ARGUMENTS;
   Figure *f = a->human->fig;
   float k = stature / a->human->stature;
