@@ -27,6 +27,7 @@ void tk_store_pointer(void *p, const char *key, void *v);
 double tk_load_number(void *p, const char *key);
 const char *tk_load_string(void *p, const char *key);
 void *tk_load_pointer(void *p, const char *key);
+void tk_generic_copy(void *from, void *to);
 
 struct Obj {
   virtual ~Obj() {}

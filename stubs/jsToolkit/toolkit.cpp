@@ -406,6 +406,8 @@ const char *tk_load_string(void *p, const char *key) {
 
 void *tk_load_pointer(void *p, const char *key) { Stored *s = load(p, key); return s ? s->pointer : nullptr; }
 
+void tk_generic_copy(void *from, void *to) { store()[to] = store()[from]; }
+
 // ---- Entries: vectors and matrices ----
 
 #define API extern "C" SWIGEXPORT
