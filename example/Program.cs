@@ -22,7 +22,11 @@ namespace Example
 
         public static void Main()
         {
+            Console.WriteLine("Before the Toolkit starts, Human.Create gives: " + (Human.Create(Human.Gender.Male) == null ? "null" : "a human"));
+            Jack.Toolkit.jcHuman.readFromFile("female_v90_clothed.fig", "alreadyInScene");
             new GameObject("Jack Toolkit").AddComponent<Toolkit>();
+            Console.WriteLine("Toolkit started; humans wrapped from the scene: " + string.Join(", ", Human.GetHumans().ConvertAll(h => h.GetName())));
+            Human.GetHumans()[0].Destroy();
             Human human = Human.Create(Human.Gender.Male);
             Frame();
             Console.WriteLine("Human: " + human.GetName());

@@ -89,6 +89,18 @@ namespace Tests
 
             Assert.Null(Human.Create("none.fig"));
             h.Destroy();
+
+            Toolkit.enableColliders = false;
+            try
+            {
+                h = Human.Create(Human.Gender.Female, Human.ClothingStyle.Casual, "noCollider");
+                Assert.Null(h.gameObject.GetComponent<MeshCollider>());
+                h.Destroy();
+            }
+            finally
+            {
+                Toolkit.enableColliders = true;
+            }
         }
 
         [Fact]

@@ -113,7 +113,6 @@ struct Skin : Obj {
 struct Human;
 
 struct Figure : Obj {
-  std::string file;
   std::vector<Segment *> segments;
   std::vector<Site *> sites;
   std::vector<Joint *> joints;

@@ -44,14 +44,21 @@ API void CSharp_delete_jcJointMotion(void *m) {
   erase(timeline.motions, m);
   delete (Motion *)m;
 }
-API void CSharp_jcMotion_setStartTime(void *m, int t) { ((Motion *)m)->start = t; }
-API int CSharp_jcMotion_getStartTime(void *m) { return ((Motion *)m)->start; }
-API void CSharp_jcMotion_setDuration(void *m, int d) { ((Motion *)m)->duration = d; }
-API int CSharp_jcMotion_getDuration(void *m) { return ((Motion *)m)->duration; }
-API int CSharp_jcMotion_getEndTime(void *m) { return ((Motion *)m)->start + ((Motion *)m)->duration; }
+// Motions that the plain fallback made (other motion classes) have no times here.
+static Motion *motion(void *p) { return dynamic_cast<Motion *>((Obj *)p); }
+
+API void CSharp_jcMotion_setStartTime(void *m, int t) {
+  if (motion(m)) motion(m)->start = t;
+}
+API int CSharp_jcMotion_getStartTime(void *m) { return motion(m) ? motion(m)->start : 0; }
+API void CSharp_jcMotion_setDuration(void *m, int d) {
+  if (motion(m)) motion(m)->duration = d;
+}
+API int CSharp_jcMotion_getDuration(void *m) { return motion(m) ? motion(m)->duration : 0; }
+API int CSharp_jcMotion_getEndTime(void *m) { return motion(m) ? motion(m)->start + motion(m)->duration : 0; }
 API void CSharp_jcTimeline_add(void *, void *m) {
   NEED(m, "jcMotion");
-  if (!std::count(timeline.motions.begin(), timeline.motions.end(), m)) timeline.motions.push_back((Motion *)m);
+  if (motion(m) && !std::count(timeline.motions.begin(), timeline.motions.end(), m)) timeline.motions.push_back((Motion *)m);
 }
 API void CSharp_jcTimeline_remove(void *, void *m) { erase(timeline.motions, m); }
 API int CSharp_jcTimeline_numMotions(void *) { return (int)timeline.motions.size(); }

@@ -29,7 +29,6 @@
 #define SWIG_MODULE jsToolkit
 #include "runtime.h"
 #include <cmath>
-#include <cstdio>
 #include <cstring>
 #include <dlfcn.h>
 #include <fstream>
@@ -234,7 +233,6 @@ Figure *tk_read_figure(const char *fileName, const char *newName) {
   if (!in) return nullptr;
   std::string dir = path.find('/') == std::string::npos ? "." : path.substr(0, path.rfind('/'));
   Figure *f = new Figure();
-  f->file = path;
   MeshGeometry *mesh = nullptr;
   std::string line;
   while (std::getline(in, line)) {
