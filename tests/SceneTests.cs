@@ -66,9 +66,13 @@ namespace Tests
             queue.removeFigure(b.getFigure());
             queue.update();
             Assert.Equal(0, queue.getNumCollisions());
-            queue.removeFigure(a.getFigure());
-            jcFigure.destroy(a.getFigure());
+
+            // A destroyed figure leaves the queue.
+            queue.addFigure(b.getFigure());
             jcFigure.destroy(b.getFigure());
+            Assert.Equal(0, queue.update());
+            Assert.Equal(1, queue.removeFigure(a.getFigure()));
+            jcFigure.destroy(a.getFigure());
         }
 
         [Fact]

@@ -137,6 +137,10 @@ API int CSharp_jcCollisionQueue_setThreshold(void *q, float t) {
 API float CSharp_jcCollisionQueue_getThreshold(void *q) { return ((CollisionQueue *)q)->threshold; }
 API int CSharp_jcCollisionQueue_update(void *p) {
   CollisionQueue *q = (CollisionQueue *)p;
+  auto &scene = tk_scene()->figures;  // destroyed figures leave the queue
+  q->figures.erase(std::remove_if(q->figures.begin(), q->figures.end(), [&](Figure *f) {
+                     return !std::count(scene.begin(), scene.end(), f);
+                   }), q->figures.end());
   q->collisions = 0;
   for (size_t i = 0; i < q->figures.size(); i++)
     for (size_t j = i + 1; j < q->figures.size(); j++)

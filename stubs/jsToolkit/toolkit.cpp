@@ -32,6 +32,7 @@
 #include <cstring>
 #include <dlfcn.h>
 #include <fstream>
+#include <mutex>
 #include <set>
 #include <sstream>
 
@@ -366,27 +367,33 @@ static std::map<void *, std::map<std::string, Stored>> &store() {
 }
 
 static std::set<void *> generic;
+// The runtime's finalizer thread forgets objects while the program uses others.
+static std::mutex storeLock;
+#define HOLD std::lock_guard<std::mutex> hold(storeLock)
 
 void *tk_generic_new() {
+  HOLD;
   Obj *o = new Obj();
   generic.insert(o);
   return o;
 }
 
 void tk_generic_forget(void *p) {
+  HOLD;
   store().erase(p);
   if (generic.erase(p)) delete (Obj *)p;
 }
 
-void tk_store_number(void *p, const char *key, double v) { store()[p][key].number = v; }
+void tk_store_number(void *p, const char *key, double v) { HOLD; store()[p][key].number = v; }
 
 void tk_store_string(void *p, const char *key, const char *v) {
+  HOLD;
   Stored &s = store()[p][key];
   s.hasText = v != nullptr;
   s.text = v ? v : "";
 }
 
-void tk_store_pointer(void *p, const char *key, void *v) { store()[p][key].pointer = v; }
+void tk_store_pointer(void *p, const char *key, void *v) { HOLD; store()[p][key].pointer = v; }
 
 static Stored *load(void *p, const char *key) {
   auto o = store().find(p);
@@ -395,16 +402,17 @@ static Stored *load(void *p, const char *key) {
   return k == o->second.end() ? nullptr : &k->second;
 }
 
-double tk_load_number(void *p, const char *key) { Stored *s = load(p, key); return s ? s->number : 0; }
+double tk_load_number(void *p, const char *key) { HOLD; Stored *s = load(p, key); return s ? s->number : 0; }
 
 const char *tk_load_string(void *p, const char *key) {
+  HOLD;
   Stored *s = load(p, key);
   return s && s->hasText ? s->text.c_str() : nullptr;
 }
 
-void *tk_load_pointer(void *p, const char *key) { Stored *s = load(p, key); return s ? s->pointer : nullptr; }
+void *tk_load_pointer(void *p, const char *key) { HOLD; Stored *s = load(p, key); return s ? s->pointer : nullptr; }
 
-void tk_generic_copy(void *from, void *to) { store()[to] = store()[from]; }
+void tk_generic_copy(void *from, void *to) { HOLD; store()[to] = store()[from]; }
 
 // ---- Entries: vectors and matrices ----
 
