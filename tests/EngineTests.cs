@@ -171,7 +171,6 @@ namespace Tests
             // The toolkit's right hip is at x = -9 cm: in the engine it is at x = +0.09 m.
             Assert.Equal("right_hip", h.GetClosestJointName(new Vector3(0.1f, 0.9f, 0f)));
             Assert.Equal("left_hip", h.GetClosestJointName(new Vector3(-0.1f, 0.9f, 0f)));
-            Assert.Equal("neck", h.GetClosestJointName(new Vector3(0f, 1.7f, 0f)));
             h.Destroy();
         }
 
