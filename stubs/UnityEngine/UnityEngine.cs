@@ -89,8 +89,6 @@ namespace UnityEngine
             set { values[row * 4 + column] = value; }
         }
 
-        public static Matrix4x4 identity { get { return TR(new Vector3(), Quaternion.identity); } }
-
         /// <summary>Translation and rotation, without scale.</summary>
         internal static Matrix4x4 TR(Vector3 pos, Quaternion q)
         {

@@ -132,7 +132,7 @@ struct Figure : Obj {
   Posture *findPosture(const std::string &name) const;
 };
 
-enum { LEFT_HEEL = 2, LEFT_HAND = 4, RIGHT_HAND = 5 };  // members of jcHuman.landmarkSite
+enum { LEFT_HAND = 4, RIGHT_HAND = 5 };  // members of jcHuman.landmarkSite
 
 struct HandLoad {
   float load[3];

@@ -50,11 +50,9 @@ static Motion *motion(void *p) { return dynamic_cast<Motion *>((Obj *)p); }
 API void CSharp_jcMotion_setStartTime(void *m, int t) {
   if (motion(m)) motion(m)->start = t;
 }
-API int CSharp_jcMotion_getStartTime(void *m) { return motion(m) ? motion(m)->start : 0; }
 API void CSharp_jcMotion_setDuration(void *m, int d) {
   if (motion(m)) motion(m)->duration = d;
 }
-API int CSharp_jcMotion_getDuration(void *m) { return motion(m) ? motion(m)->duration : 0; }
 API int CSharp_jcMotion_getEndTime(void *m) { return motion(m) ? motion(m)->start + motion(m)->duration : 0; }
 API void CSharp_jcTimeline_add(void *, void *m) {
   NEED(m, "jcMotion");

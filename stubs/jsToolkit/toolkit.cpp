@@ -741,7 +741,6 @@ static bool knownDatabase(const char *name) {
 
 struct AnthroScale : Obj {
   Human *human;
-  float waistToHip = 0.9f, weight = 0;
 };
 
 API int CSharp_getNumAnthroDatabases() { return 3; }
@@ -761,7 +760,6 @@ API char *CSharp_jcAnthroScale_getAntrhoDatabaseName(void *a) { return swig_stri
 API void CSharp_jcAnthroScale_changeAnthroDatabase(void *a, const char *database) {
   ((AnthroScale *)a)->name = database ? database : "";
 }
-API void CSharp_jcAnthroScale_setWaistToHipRatio__SWIG_0(void *a, float ratio) { ((AnthroScale *)a)->waistToHip = ratio; }
 // The stand-in scales the whole body evenly: site offsets and mesh nodes by the new stature over
 // the old.
 API int CSharp_jcAnthroScale_scaleHeightNweight__SWIG_1(void *p, float stature, float weight) {
@@ -777,7 +775,6 @@ API int CSharp_jcAnthroScale_scaleHeightNweight__SWIG_1(void *p, float stature, 
     for (MeshNode &n : m->nodes)
       for (float &c : n.p) c *= k;
   a->human->stature = stature;
-  a->weight = weight;
   place(f, true);
   f->changed();
   return SUCCESS;
