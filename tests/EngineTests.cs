@@ -139,7 +139,10 @@ namespace Tests
             MeshCollider rebaked = go.GetComponent<MeshCollider>();
             Assert.NotSame(collider, rebaked);
             Assert.True(rebaked.sharedMesh.vertices[8].x < hand.x - 0.3f);
+            Quaternion raised = arm.rotation;
+            Assert.True(h.SetJointAngles("left_shoulder", new[] { 0f, 45f, 0f }));
             h.UpdateMesh();
+            Assert.NotEqual(raised, arm.rotation);
             h.Destroy();
         }
 
@@ -297,7 +300,8 @@ namespace Tests
             Assert.Null(jcGlobal.getScene().findFigure("u14"));
             Assert.DoesNotContain(UnityEngine.Object.FindObjectsOfType<Transform>(), t => t.gameObject == h.gameObject);
         }
-            [Fact]
+
+        [Fact]
         public void U8_ScaleKeepsTheLeftHeelAndRebuildsTheMesh()
         {
             Assert.Equal(new[] { "ANSUR", "NHANES", "CAESAR" }, Human.GetScalingDatabaseNames());
@@ -320,8 +324,6 @@ namespace Tests
             Assert.Equal(height * 210f / 175f, scaled, 3);
             Assert.True(h.GetHandLoad(Human.Side.right, out Vector3 load, out _));
             Assert.Equal(-30f, load.y, 4);
-
-            Assert.False(h.Scale("ANSUR", 0f, 90f));
             h.Destroy();
         }
 

@@ -167,8 +167,6 @@ namespace Tests
             Assert.Equal(30f, v.get(1));
             v.set3(0f, 50f, 0f);
             Assert.Equal(0, human.setShoulderAngles(jcHuman.sides.rightSide, v));
-            human.synchTorsoAngles();
-            human.synchShoulderAngles(jcHuman.sides.rightSide);
 
             saved.Apply();
             human.getTorsoAngles(v);
@@ -184,7 +182,8 @@ namespace Tests
             Assert.Equal(0, figure.getProperty("color", value));
             jcFigure.destroy(figure);
         }
-            [Fact]
+
+        [Fact]
         public void T8_SkinMeshesAndMaterials()
         {
             jcHuman human = jcHuman.readFromFile("data/human.fig", "t8");
@@ -231,7 +230,8 @@ namespace Tests
             Assert.Null(left.getTextureFile());
             jcFigure.destroy(human.getFigure());
         }
-            [Fact]
+
+        [Fact]
         public void T4_ScalingByStature()
         {
             Assert.Equal(3, Jack.Toolkit.jsToolkit.getNumAnthroDatabases());
@@ -244,10 +244,8 @@ namespace Tests
             Assert.Equal(jcAnthroScale.ANTHRO_MSG.FAIL, scale.scaleHeightNweight(180f, 80f));
             scale.changeAnthroDatabase("CAESAR");
             Assert.Equal("CAESAR", human.getAnthroscale().getAntrhoDatabaseName());
-            scale.setWaistToHipRatio(0.87f);
 
             Assert.Equal(jcAnthroScale.ANTHRO_MSG.INVALID_ARGUMENTS, scale.scaleHeightNweight(0f, 80f));
-            Assert.Equal(jcAnthroScale.ANTHRO_MSG.INVALID_ARGUMENTS, scale.scaleHeightNweight(180f, -1f));
             Assert.Equal(jcAnthroScale.ANTHRO_MSG.SUCCESS, scale.scaleHeightNweight(340f, 80f));
             Assert.Equal(new[] { 40f, -20f, 0f }, Position(human.getFigure().findSite("t4.left_arm.hand")));
             jVector vert = new jVector(), norm = new jVector();

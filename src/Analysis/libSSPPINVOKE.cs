@@ -1,7 +1,7 @@
+namespace Jack.Toolkit.Analysis {
+
 using System;
 using System.Runtime.InteropServices;
-
-namespace Jack.Toolkit.Analysis {
 
 /// <summary>
 /// SWIG's intermediate class for the libSSP module: every native entry that the proxies call, and

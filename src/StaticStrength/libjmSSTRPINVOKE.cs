@@ -1,7 +1,7 @@
+namespace Jack.Toolkit.StaticStrength {
+
 using System;
 using System.Runtime.InteropServices;
-
-namespace Jack.Toolkit.StaticStrength {
 
 /// <summary>
 /// SWIG's intermediate class for the libjmSSTR module: every native entry that the proxies call, and

@@ -165,8 +165,6 @@ namespace UnityEngine
     {
         public GameObject gameObject { get; internal set; }
         public Transform transform { get { return gameObject.transform; } }
-
-        public T GetComponent<T>() where T : Component { return gameObject.GetComponent<T>(); }
     }
 
     public class Behaviour : Component { }
