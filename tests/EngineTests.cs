@@ -313,15 +313,18 @@ namespace Tests
             Transform heel = NewTransform();
             h.GetSiteTransform("left_leg.heel", heel);
             Vector3 before = heel.position;
-            float height = h.gameObject.GetComponent<SkinnedMeshRenderer>().sharedMesh.vertices.Max(v => v.y);
+            Vector3[] vertices = h.gameObject.GetComponent<SkinnedMeshRenderer>().sharedMesh.vertices;
+            float height = vertices.Max(v => v.y);
 
             Assert.True(h.Scale("ANSUR", 210f, 90f));
             h.GetSiteTransform("left_leg.heel", heel);
             Assert.Equal(0f, (heel.position - before).x, 4);
             Assert.Equal(0f, (heel.position - before).y, 4);
             Assert.Equal(0f, (heel.position - before).z, 4);
-            float scaled = h.gameObject.GetComponent<SkinnedMeshRenderer>().sharedMesh.vertices.Max(v => v.y);
-            Assert.Equal(height * 210f / 175f, scaled, 3);
+            Vector3[] rebuilt = h.gameObject.GetComponent<SkinnedMeshRenderer>().sharedMesh.vertices;
+            Assert.Equal(height * 210f / 175f, rebuilt.Max(v => v.y), 3);
+            // The mesh is in the root's frame, wherever the human stands.
+            Assert.Equal(vertices.Min(v => v.z) * 210f / 175f, rebuilt.Min(v => v.z), 3);
             Assert.True(h.GetHandLoad(Human.Side.right, out Vector3 load, out _));
             Assert.Equal(-30f, load.y, 4);
             h.Destroy();

@@ -15,7 +15,7 @@ namespace Tests
             reach.setDuration(30);
             step.setStartTime(20);
             step.setDuration(5);
-            Assert.Equal(40, reach.getEndTime());
+            Assert.Equal((10, 30, 40), (reach.getStartTime(), reach.getDuration(), reach.getEndTime()));
             timeline.add(reach);
             timeline.add(step);
             Assert.Equal(2, timeline.numMotions());
@@ -53,7 +53,7 @@ namespace Tests
             jVector t = new jVector();
             t.set3(30f, 0f, 0f);
             loc.setTranslation(t);
-            b.setLocation(loc);
+            Assert.Equal(1, b.getFigure().setLocation(loc));
 
             // The nearest segment origins of the two are a's left arm (20, 50, 0) and b's right arm
             // (10, 50, 0), 10 cm apart; the next pair is 20 cm apart.
@@ -131,12 +131,14 @@ namespace Tests
             Assert.Equal(0, jcJS.errorOccurred());
             Assert.Equal("42", jcPy.evalToString("x"));
             Assert.Equal("ab", jcJS.evalString("'a' + 'b'").asString());
+            Assert.Equal("42", jcPy.asString(jcPy.evalString("x")));
 
             Assert.NotEqual(0, jcPy.evalSimple("raise ValueError('no')"));
             Assert.Equal(1, jcJS.errorOccurred());
             Assert.Equal(0, jcJS.errorOccurred());
             Assert.Null(jcJS.evalString("undefined_name").asString());
             Assert.Equal(1, jcJS.errorOccurred());
+            Assert.Null(jcPy.evalString("undefined_name"));
         }
 
         [Fact]

@@ -258,6 +258,8 @@ namespace Tests
         public void T5_StaticStrengthLoads()
         {
             jcHuman human = jcHuman.readFromFile("data/human.fig", "t5");
+            // A null human gets no handle and leaves no exception for the next call.
+            Assert.Null(jmStaticStrength.getHandle(null));
             jmStaticStrength ss = jmStaticStrength.getHandle(human);
             jcSite hand = human.getLandmarkSite(jcHuman.landmarkSite.leftHand);
             jVector load = new jVector();

@@ -15,7 +15,8 @@
 #define swig_null_argument SWIG_CAT(swig_null_argument_, SWIG_MODULE)
 HIDDEN char *swig_string(const char *s);
 HIDDEN void swig_null_argument(const char *message);
-// Raises ArgumentNullException in the caller's proxy and returns from the entry.
+// Raises ArgumentNullException in the caller's proxy and returns from the entry. Only for entries
+// whose proxy checks SWIGPendingException.Pending; elsewhere a null gives 0 or null.
 #define NEED(p, type, ...) if (!(p)) { swig_null_argument("null " type); return __VA_ARGS__; }
 
 // The generic per-object store of the plain fallback.

@@ -8,6 +8,7 @@
 #include <algorithm>
 #include <cmath>
 #include <libxml/parser.h>
+#include <mutex>
 
 #define API extern "C" SWIGEXPORT
 
@@ -33,6 +34,9 @@ struct Timeline : Obj {
 };
 
 static Timeline timeline;
+// The runtime's finalizer thread deletes motions while the program uses the timeline.
+static std::mutex timelineLock;
+#define HOLD std::lock_guard<std::mutex> hold(timelineLock)
 
 API void *CSharp_jcGlobal_getTimeline() { return &timeline; }
 API void *CSharp_new_jcJointMotion(const char *name) {
@@ -41,6 +45,7 @@ API void *CSharp_new_jcJointMotion(const char *name) {
   return m;
 }
 API void CSharp_delete_jcJointMotion(void *m) {
+  HOLD;
   erase(timeline.motions, m);
   delete (Motion *)m;
 }
@@ -53,16 +58,19 @@ API void CSharp_jcMotion_setStartTime(void *m, int t) {
 API void CSharp_jcMotion_setDuration(void *m, int d) {
   if (motion(m)) motion(m)->duration = d;
 }
+API int CSharp_jcMotion_getStartTime(void *m) { return motion(m) ? motion(m)->start : 0; }
+API int CSharp_jcMotion_getDuration(void *m) { return motion(m) ? motion(m)->duration : 0; }
 API int CSharp_jcMotion_getEndTime(void *m) { return motion(m) ? motion(m)->start + motion(m)->duration : 0; }
 API void CSharp_jcTimeline_add(void *, void *m) {
-  NEED(m, "jcMotion");
+  HOLD;
   if (motion(m) && !std::count(timeline.motions.begin(), timeline.motions.end(), m)) timeline.motions.push_back((Motion *)m);
 }
-API void CSharp_jcTimeline_remove(void *, void *m) { erase(timeline.motions, m); }
-API int CSharp_jcTimeline_numMotions(void *) { return (int)timeline.motions.size(); }
-API void *CSharp_jcTimeline_findMotion(void *, const char *name) { return byName(timeline.motions, name); }
+API void CSharp_jcTimeline_remove(void *, void *m) { HOLD; erase(timeline.motions, m); }
+API int CSharp_jcTimeline_numMotions(void *) { HOLD; return (int)timeline.motions.size(); }
+API void *CSharp_jcTimeline_findMotion(void *, const char *name) { HOLD; return byName(timeline.motions, name); }
 // The timeline lasts until its last motion ends.
 API int CSharp_jcTimeline_getDuration__SWIG_1(void *) {
+  HOLD;
   int end = 0;
   for (Motion *m : timeline.motions) end = std::max(end, m->start + m->duration);
   return end;
@@ -91,7 +99,7 @@ API void *CSharp_jcConstraint_create(const char *name) {
   return c;
 }
 API int CSharp_jcConstraint_destroy(void *c) {
-  NEED(c, "jcConstraint", 0);
+  if (!c) return 0;
   erase(constraints, c);
   delete (Constraint *)c;
   return 1;
@@ -116,7 +124,7 @@ static CollisionQueue queue;
 
 API void *CSharp_jcCollisionQueue_getQueue() { return &queue; }
 API int CSharp_jcCollisionQueue_addFigure(void *q, void *f) {
-  NEED(f, "jcFigure", 0);
+  if (!f) return 0;
   auto &all = ((CollisionQueue *)q)->figures;
   if (std::count(all.begin(), all.end(), f)) return 0;
   all.push_back((Figure *)f);
@@ -161,7 +169,6 @@ struct FigureChannel : Obj {
 };
 
 API void *CSharp_new_jcFigureChannel__SWIG_0(void *f, int start, int duration, const char *name) {
-  NEED(f, "jcFigure", nullptr);
   FigureChannel *c = new FigureChannel();
   c->fig = (Figure *)f;
   c->start = start;
@@ -175,7 +182,7 @@ API void *CSharp_new_jcFigureChannel__SWIG_1(void *f, int start, int duration) {
 API void CSharp_delete_jcFigureChannel(void *c) { delete (FigureChannel *)c; }
 API void *CSharp_jcFigureChannel_grab(void *p, int t) {
   FigureChannel *c = (FigureChannel *)p;
-  return &(c->frames[t] = c->fig->location);
+  return c->fig ? &(c->frames[t] = c->fig->location) : nullptr;
 }
 API void *CSharp_jcFigureChannel_stuff__SWIG_1(void *p, int t) {
   FigureChannel *c = (FigureChannel *)p;
@@ -195,7 +202,7 @@ API void *CSharp_jcFigureChannel_getFigure(void *c) { return ((FigureChannel *)c
 // ---- Site glyphs (T13): the plain fallback keeps the display flag ----
 
 API void *CSharp_jcSiteGlyph_create(void *site) {
-  NEED(site, "jcSite", nullptr);
+  if (!site) return nullptr;
   void *g = tk_generic_new();
   tk_store_pointer(g, "Site", site);
   tk_store_number(g, "Display", 1);
@@ -285,19 +292,24 @@ API char *CSharp_jcPy_evalToString(const char *code) {
   Py_XDECREF(result);
   return text;
 }
-API void *CSharp_jcJS_evalString(const char *code) {
+// The result is a new reference that the caller keeps; null when the script raised.
+API void *CSharp_jcPy_evalString(const char *code) {
   Script script;
-  JS *js = new JS();
-  js->value = script.eval(code);
-  return js;
+  return script.eval(code);
 }
-API char *CSharp_jcJS_asString(void *js) {
-  if (!((JS *)js)->value) return nullptr;
+API char *CSharp_jcPy_asString(void *o) {
+  if (!o) return nullptr;
   PyGILState_STATE gil = PyGILState_Ensure();
-  char *text = asString(((JS *)js)->value);
+  char *text = asString((PyObject *)o);
   PyGILState_Release(gil);
   return text;
 }
+API void *CSharp_jcJS_evalString(const char *code) {
+  JS *js = new JS();
+  js->value = (PyObject *)CSharp_jcPy_evalString(code);
+  return js;
+}
+API char *CSharp_jcJS_asString(void *js) { return CSharp_jcPy_asString(((JS *)js)->value); }
 API void CSharp_delete_jcJS(void *p) {
   JS *js = (JS *)p;
   if (js->value) {

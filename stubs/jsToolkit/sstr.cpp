@@ -13,7 +13,7 @@ struct StaticStrength : Obj {
 };
 
 API void *CSharp_jmStaticStrength_getHandle(void *h) {
-  NEED(h, "jcHuman", nullptr);
+  if (!h) return nullptr;
   Human *human = (Human *)h;
   if (!human->staticStrength) {
     StaticStrength *ss = new StaticStrength();

@@ -492,7 +492,7 @@ API void *CSharp_jcHuman_readFromFile__SWIG_0(const char *file, const char *name
   return CSharp_jcHuman_readFromFile__SWIG_1(file, name);
 }
 API int CSharp_jcFigure_destroy(void *f) {
-  NEED(f, "jcFigure", 0);
+  if (!f) return 0;
   tk_destroy_figure((Figure *)f);
   return 1;
 }
@@ -530,17 +530,21 @@ API void CSharp_jcFigure_getLocation(void *f, void *m) {
   NEED(m, "jMatrix");
   *(Mat *)m = ((Figure *)f)->location;
 }
-API int CSharp_jcHuman_setLocation(void *h, void *m) {
-  NEED(m, "jMatrix", 0);
-  Figure *f = ((Human *)h)->fig;
+API int CSharp_jcFigure_setLocation(void *p, void *m) {
+  if (!m) return 0;
+  Figure *f = (Figure *)p;
   Mat *src = (Mat *)m;
   memcpy(f->location.r, src->r, sizeof src->r);
   memcpy(f->location.t, src->t, sizeof src->t);
   f->changed();
   return 1;
 }
+API int CSharp_jcHuman_setLocation(void *h, void *m) {
+  NEED(m, "jMatrix", 0);
+  return CSharp_jcFigure_setLocation(((Human *)h)->fig, m);
+}
 API void CSharp_jcSite_getGlobal(void *s, void *m) {
-  NEED(m, "jMatrix");
+  if (!m) return;
   Mat g = ((Site *)s)->global();
   memcpy(((Mat *)m)->r, g.r, sizeof g.r);
   memcpy(((Mat *)m)->t, g.t, sizeof g.t);
@@ -566,7 +570,6 @@ API int CSharp_jcJoint_setAngles(void *j, float *in, int) { return ((Joint *)j)-
 API void *CSharp_jcJoint_getFromSite(void *j) { return ((Joint *)j)->from; }
 API void *CSharp_jcJoint_getToSite(void *j) { return ((Joint *)j)->to; }
 API void *CSharp_jcJoint_getOtherSite(void *j, void *s) {
-  NEED(s, "jcSite", nullptr);
   Joint *joint = (Joint *)j;
   return s == joint->from ? joint->to : s == joint->to ? joint->from : nullptr;
 }
@@ -641,9 +644,8 @@ API void CSharp_jcHumanBoundAngleSet_Apply(void *p) {
 API void CSharp_delete_jcHumanBoundAngleSet(void *p) { delete (AngleSet *)p; }
 
 API int CSharp_jcObject_getProperty(void *p, const char *name, void *value) {
-  NEED(value, "jcValue", 0);
   Figure *f = AS(Figure, p);
-  if (!f || !name || !f->properties.count(name)) return 0;
+  if (!f || !name || !value || !f->properties.count(name)) return 0;
   tk_store_string(value, "String", f->properties[name].c_str());
   return 1;
 }
@@ -673,17 +675,16 @@ API int CSharp_jcMeshGeometry_getFaceNode(void *m, int face, int corner) {
   return ((MeshGeometry *)m)->faces[face * 3 + corner];
 }
 // Linear blend skinning: each bone moves the node from its segment's rest place to where the
-// segment is now.
+// segment is now, given relative to the figure's location (the root site's global place).
 API void CSharp_jcMeshGeometry_getDeformedNodeCoords(void *m, int node, void *vert, void *norm) {
-  NEED(vert, "jVector");
-  NEED(norm, "jVector");
+  if (!vert || !norm) return;
   MeshGeometry *mesh = (MeshGeometry *)m;
   const MeshNode &n = mesh->nodes[node];
   float p[3] = {0, 0, 0}, q[3] = {0, 0, 0}, total = 0;
   for (int i = 0; i < 4; i++) {
     if (n.bones[i] < 0) continue;
     Segment *seg = mesh->fig->skin->bones[n.bones[i]]->seg;
-    Mat move = seg->rest.inverse().then(seg->global);
+    Mat move = seg->rest.inverse().then(seg->global).then(mesh->fig->location.inverse());
     float a[3], b[3];
     move.apply(n.p, a);
     move.rotate(n.n, b);
