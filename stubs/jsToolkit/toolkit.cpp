@@ -530,13 +530,10 @@ API void CSharp_jcFigure_getLocation(void *f, void *m) {
   NEED(m, "jMatrix");
   *(Mat *)m = ((Figure *)f)->location;
 }
-API int CSharp_jcFigure_setLocation(void *p, void *m) {
+API int CSharp_jcFigure_setLocation(void *f, void *m) {
   if (!m) return 0;
-  Figure *f = (Figure *)p;
-  Mat *src = (Mat *)m;
-  memcpy(f->location.r, src->r, sizeof src->r);
-  memcpy(f->location.t, src->t, sizeof src->t);
-  f->changed();
+  ((Figure *)f)->location = *(Mat *)m;
+  ((Figure *)f)->changed();
   return 1;
 }
 API int CSharp_jcHuman_setLocation(void *h, void *m) {
