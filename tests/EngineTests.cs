@@ -89,6 +89,10 @@ namespace Tests
 
             Assert.Null(Human.Create("none.fig"));
             h.Destroy();
+            // A human with no smooth skin is not built, so it is neither returned nor registered.
+            System.IO.File.WriteAllLines("bare.fig", System.IO.File.ReadLines("data/human.fig").TakeWhile(l => !l.StartsWith("bone")));
+            Assert.Null(Human.Create("bare.fig", "bare"));
+            Assert.DoesNotContain(Human.GetHumans(), b => b.GetName() == "bare");
 
             Toolkit.enableColliders = false;
             try

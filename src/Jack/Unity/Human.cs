@@ -124,12 +124,15 @@ namespace Jack.Unity
 
         private Human(jcHuman hum, jcFigure fig)
         {
-            // Built is set after BuildGeometry returns, and only then is the human registered.
+            // Built is set after BuildGeometry returns, true only when the figure has a smooth
+            // skin, and only then is the human registered.
             jackHuman = hum;
             jackFigure = fig;
             jackName = fig.getFullName();
             BuildGeometry();
-            Built = true;
+            Built = smoothSkin != null;
+            if (!Built)
+                return;
             humans.Add(this);
             // Each Human gets its own new GameObject in BuildGeometry, so this key is not already
             // present.
