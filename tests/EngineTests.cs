@@ -337,7 +337,8 @@ namespace Tests
         [Fact]
         public void U8_OldHumansAndUnknownDatabasesAreNotScaled()
         {
-            Human old = Human.Create("data/human7.fig", "old");
+            System.IO.File.WriteAllText("human7.fig", System.IO.File.ReadAllText("data/human.fig").Replace("human 9", "human 7"));
+            Human old = Human.Create("human7.fig", "old");
             System.IO.StringWriter log = new System.IO.StringWriter();
             System.IO.TextWriter error = Console.Error;
             Console.SetError(log);
