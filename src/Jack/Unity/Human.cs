@@ -91,7 +91,7 @@ namespace Jack.Unity
                 if (hum == null)
                     continue;
 
-                Human h = new Human(hum, figure);
+                new Human(hum, figure);
                 buildNew = true;
             }
             return buildNew;
