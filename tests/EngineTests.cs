@@ -58,7 +58,7 @@ namespace Tests
         }
 
         [Fact]
-        public void U1_ToolkitStartWrapsTheHumansInTheScene()
+        public void ToolkitStartWrapsTheHumansInTheScene()
         {
             Assert.Null(engine.createdBeforeStart);
             Assert.True(Toolkit.IsInitialized());
@@ -66,7 +66,7 @@ namespace Tests
         }
 
         [Fact]
-        public void U2_CreateBuildsASkinnedPosedHuman()
+        public void CreateBuildsASkinnedPosedHuman()
         {
             Human h = Human.Create(Human.Gender.Female, Human.ClothingStyle.Basic, "u2");
             GameObject go = h.gameObject;
@@ -108,7 +108,7 @@ namespace Tests
         }
 
         [Fact]
-        public void U2_MeshesShareOneVertexBufferWithReversedWindingAndTheHandSideFilter()
+        public void MeshesShareOneVertexBufferWithReversedWindingAndTheHandSideFilter()
         {
             Human h = Human.Create("data/human.fig", "hand");
             SkinnedMeshRenderer renderer = h.gameObject.GetComponent<SkinnedMeshRenderer>();
@@ -123,7 +123,7 @@ namespace Tests
         }
 
         [Fact]
-        public void U3_BonesFollowOnTheNextFrameAndTheColliderIsRebakedWhenQuiet()
+        public void BonesFollowOnTheNextFrameAndTheColliderIsRebakedWhenQuiet()
         {
             Human h = Human.Create(Human.Gender.Male, Human.ClothingStyle.Casual, "u3");
             GameObject go = h.gameObject;
@@ -151,7 +151,7 @@ namespace Tests
         }
 
         [Fact]
-        public void U4_Joints()
+        public void Joints()
         {
             Human h = Human.Create(Human.Gender.Male, Human.ClothingStyle.Casual, "u4");
             Assert.Equal(new[] { "waist", "neck", "left_shoulder", "right_shoulder", "left_hip", "right_hip" }, h.GetJointNames());
@@ -172,7 +172,7 @@ namespace Tests
         }
 
         [Fact]
-        public void U4_ClosestJointIsFoundInMirroredEngineCoordinates()
+        public void ClosestJointIsFoundInMirroredEngineCoordinates()
         {
             Human h = Human.Create(Human.Gender.Male, Human.ClothingStyle.Casual, "u4c");
             // The toolkit's right hip is at x = -9 cm: in the engine it is at x = +0.09 m.
@@ -202,7 +202,7 @@ namespace Tests
         }
 
         [Fact]
-        public void U5_Postures()
+        public void Postures()
         {
             Human h = Human.Create(Human.Gender.Male, Human.ClothingStyle.Casual, "u5");
             Assert.Equal(new[] { "stand_relaxed", "TPose" }, h.GetPostureNames());
@@ -213,7 +213,7 @@ namespace Tests
         }
 
         [Fact]
-        public void U6_TorsoAndShoulders()
+        public void TorsoAndShoulders()
         {
             Human h = Human.Create(Human.Gender.Male, Human.ClothingStyle.Casual, "u6");
             Assert.True(h.SetTorsoAngles(new Vector3(20, 10, 5)));
@@ -233,7 +233,7 @@ namespace Tests
         }
 
         [Fact]
-        public void U7_LocationConvertsBetweenEngineAndToolkitBothWays()
+        public void LocationConvertsBetweenEngineAndToolkitBothWays()
         {
             Human h = Human.Create(Human.Gender.Male, Human.ClothingStyle.Casual, "u7");
             Transform place = NewTransform();
@@ -258,7 +258,7 @@ namespace Tests
         }
 
         [Fact]
-        public void U12_HighlightAndBack()
+        public void HighlightAndBack()
         {
             Human h = Human.Create(Human.Gender.Male, Human.ClothingStyle.Casual, "u12");
             SkinnedMeshRenderer renderer = h.gameObject.GetComponent<SkinnedMeshRenderer>();
@@ -272,7 +272,7 @@ namespace Tests
         }
 
         [Fact]
-        public void U13_StateRestoresPostureAndLocation()
+        public void StateRestoresPostureAndLocation()
         {
             Human h = Human.Create(Human.Gender.Male, Human.ClothingStyle.Casual, "u13");
             h.SetTorsoAngles(new Vector3(20, 0, 0));
@@ -292,7 +292,7 @@ namespace Tests
         }
 
         [Fact]
-        public void U14_Registry()
+        public void Registry()
         {
             Human h = Human.Create(Human.Gender.Male, Human.ClothingStyle.Casual, "u14");
             Assert.Equal("u14", h.GetName());
@@ -306,7 +306,7 @@ namespace Tests
         }
 
         [Fact]
-        public void U8_ScaleKeepsTheLeftHeelAndRebuildsTheMesh()
+        public void ScaleKeepsTheLeftHeelAndRebuildsTheMesh()
         {
             Assert.Equal(new[] { "ANSUR", "NHANES", "CAESAR" }, Human.GetScalingDatabaseNames());
             Human h = Human.Create(Human.Gender.Male, Human.ClothingStyle.Casual, "u8");
@@ -335,7 +335,7 @@ namespace Tests
         }
 
         [Fact]
-        public void U8_OldHumansAndUnknownDatabasesAreNotScaled()
+        public void OldHumansAndUnknownDatabasesAreNotScaled()
         {
             System.IO.File.WriteAllText("human7.fig", System.IO.File.ReadAllText("data/human.fig").Replace("human 9", "human 7"));
             Human old = Human.Create("human7.fig", "old");
@@ -360,7 +360,7 @@ namespace Tests
         }
 
         [Fact]
-        public void U9_HandLoadsReadBackInEngineCoordinates()
+        public void HandLoadsReadBackInEngineCoordinates()
         {
             Human h = Human.Create(Human.Gender.Male, Human.ClothingStyle.Casual, "u9");
             Assert.False(h.GetHandLoad(Human.Side.left, out _, out _));
@@ -387,7 +387,7 @@ namespace Tests
         }
 
         [Fact]
-        public void U10_ForceSolverNamesTheFailingJoints()
+        public void ForceSolverNamesTheFailingJoints()
         {
             Human h = Human.Create(Human.Gender.Male, Human.ClothingStyle.Casual, "u10");
             h.SetHandLoad(Human.Side.left, new Vector3(0, -20, 0));
@@ -406,7 +406,7 @@ namespace Tests
         }
 
         [Fact]
-        public void U11_PostureSolver()
+        public void PostureSolver()
         {
             Human h = Human.Create(Human.Gender.Male, Human.ClothingStyle.Casual, "u11");
             Human.JackPostureSolver solver = new Human.JackPostureSolver();
@@ -431,7 +431,7 @@ namespace Tests
         }
 
         [Fact]
-        public void U13_StateWithHandLoadsPutsThemBack()
+        public void StateWithHandLoadsPutsThemBack()
         {
             Human h = Human.Create(Human.Gender.Male, Human.ClothingStyle.Casual, "u13b");
             h.SetHandLoad(Human.Side.right, new Vector3(1, -40, 0), true);

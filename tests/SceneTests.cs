@@ -7,7 +7,7 @@ namespace Tests
     public class SceneTests
     {
         [Fact]
-        public void T9_TimelineAndMotions()
+        public void TimelineAndMotions()
         {
             jcTimeline timeline = jcGlobal.getTimeline();
             jcJointMotion reach = new jcJointMotion("reach"), step = new jcJointMotion("step");
@@ -31,7 +31,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T10_Constraints()
+        public void Constraints()
         {
             jcConstraint c = jcConstraint.create("grip");
             Assert.Equal("grip", c.getName());
@@ -43,7 +43,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T11_CollisionsOnlyWithinTheThreshold()
+        public void CollisionsOnlyWithinTheThreshold()
         {
             jcHuman a = jcHuman.readFromFile("data/human.fig", "t11a"), b = jcHuman.readFromFile("data/human.fig", "t11b");
             jcCollisionQueue queue = jcCollisionQueue.getQueue();
@@ -76,7 +76,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T12_FigureChannelPutsBackARecordedLocation()
+        public void FigureChannelPutsBackARecordedLocation()
         {
             jcHuman human = jcHuman.readFromFile("data/human.fig", "t12");
             jcFigure figure = human.getFigure();
@@ -103,7 +103,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T13_SiteGlyphs()
+        public void SiteGlyphs()
         {
             jcFigure figure = jcHuman.readFromFile("data/human.fig", "t13").getFigure();
             jcSiteGlyph glyph = jcSiteGlyph.create(figure.findSite("t13.left_arm.hand"));
@@ -116,7 +116,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T14_PLMXML()
+        public void PLMXML()
         {
             jcPLMXML plm = jcPLMXML.load("data/assembly.plmxml");
             Assert.Equal(3, plm.getNumObjects());
@@ -125,7 +125,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T15_PythonScripting()
+        public void PythonScripting()
         {
             Assert.Equal(0, jcPy.evalSimple("x = 6 * 7"));
             Assert.Equal(0, jcJS.errorOccurred());
@@ -142,7 +142,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T16_PropertyListsAndTypeTables()
+        public void PropertyListsAndTypeTables()
         {
             jcPropertyList list = new jcPropertyList();
             jcValue value = new jcValue();

@@ -20,7 +20,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T1_LoadsFiguresIntoTheScene()
+        public void LoadsFiguresIntoTheScene()
         {
             jcHuman human = jcHuman.readFromFile("data/human.fig", "t1");
             jcScene scene = jcGlobal.getScene();
@@ -39,7 +39,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T1_MissingAndNonHumanFilesGiveNull()
+        public void MissingAndNonHumanFilesGiveNull()
         {
             Assert.Null(jcFigure.readFromFile("data/none.fig", "none"));
             Assert.Null(jcHuman.readFromFile("data/box.fig", "box1"));
@@ -51,7 +51,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T2_JointsMoveSitesByForwardKinematics()
+        public void JointsMoveSitesByForwardKinematics()
         {
             jcFigure figure = jcHuman.readFromFile("data/human.fig", "t2").getFigure();
             jcJoint shoulder = figure.findJoint("left_shoulder");
@@ -79,7 +79,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T2_AngleOutsideItsLimitsChangesNothing()
+        public void AngleOutsideItsLimitsChangesNothing()
         {
             jcFigure figure = jcHuman.readFromFile("data/human.fig", "t2b").getFigure();
             jcJoint waist = figure.findJoint("waist");
@@ -99,7 +99,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T2_LocationPlacesTheRootAndMatricesCompose()
+        public void LocationPlacesTheRootAndMatricesCompose()
         {
             jcHuman human = jcHuman.readFromFile("data/human.fig", "t2c");
             jcFigure figure = human.getFigure();
@@ -142,7 +142,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T3_PosturesTorsoShouldersAndProperties()
+        public void PosturesTorsoShouldersAndProperties()
         {
             jcHuman human = jcHuman.readFromFile("data/human.fig", "t3");
             jcFigure figure = human.getFigure();
@@ -184,7 +184,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T8_SkinMeshesAndMaterials()
+        public void SkinMeshesAndMaterials()
         {
             jcHuman human = jcHuman.readFromFile("data/human.fig", "t8");
             jcSmoothSkin skin = human.getSmoothSkin();
@@ -232,7 +232,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T4_ScalingByStature()
+        public void ScalingByStature()
         {
             Assert.Equal(3, Jack.Toolkit.jsToolkit.getNumAnthroDatabases());
             Assert.Equal("NHANES", Jack.Toolkit.jsToolkit.getAnthroDatabaseName(1));
@@ -255,7 +255,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T5_StaticStrengthLoads()
+        public void StaticStrengthLoads()
         {
             jcHuman human = jcHuman.readFromFile("data/human.fig", "t5");
             // A null human gets no handle and leaves no exception for the next call.
@@ -280,7 +280,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T6_ForceSolverFailsMoreUnderAHeavierLoad()
+        public void ForceSolverFailsMoreUnderAHeavierLoad()
         {
             jcHuman human = jcHuman.readFromFile("data/human.fig", "t6");
             jmStaticStrength ss = jmStaticStrength.getHandle(human);
@@ -326,7 +326,7 @@ namespace Tests
         }
 
         [Fact]
-        public void T7_PosturePrediction()
+        public void PosturePrediction()
         {
             jcHuman human = jcHuman.readFromFile("data/human.fig", "t7");
             jackPostureInput input = new jackPostureInput();

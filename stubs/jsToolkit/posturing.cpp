@@ -4,7 +4,7 @@
 #include <cstdio>
 #include <cstring>
 
-// ---- Entries: posture prediction (T7) ----
+// ---- Entries: posture prediction ----
 
 #define API extern "C" SWIGEXPORT
 

@@ -1,5 +1,5 @@
 // Native stand-in for the toolkit libraries: the hand-written entries of the rest of the toolkit's
-// jobs (T9-T16) in the jsToolkit module: timeline and motions, constraints, collision checking,
+// jsToolkit module: timeline and motions, constraints, collision checking,
 // figure channels, site glyphs, PLMXML files (read with libxml2), Python scripting (Debian's
 // embedded Python), property lists and type tables.
 #define SWIG_MODULE jsToolkit
@@ -22,7 +22,7 @@ template <class T> static T *byName(const std::vector<T *> &all, const char *nam
   return nullptr;
 }
 
-// ---- Timeline and motions (T9) ----
+// ---- Timeline and motions ----
 
 struct Motion : Obj {
   int start = 0, duration = 0;
@@ -83,7 +83,7 @@ API int CSharp_jcTimeline_setTime__SWIG_1(void *, int t) {
 API int CSharp_jcTimeline_setTime__SWIG_0(void *tl, int t, int) { return CSharp_jcTimeline_setTime__SWIG_1(tl, t); }
 API int CSharp_jcTimeline_getTime(void *) { return timeline.time; }
 
-// ---- Constraints (T10) ----
+// ---- Constraints ----
 
 struct Constraint : Obj {
   int active = 1;
@@ -111,7 +111,7 @@ API int CSharp_jcConstraint_setActive(void *c, int active) {
 API int CSharp_jcConstraint_isActive(void *c) { return ((Constraint *)c)->active; }
 API void *CSharp_jcScene_findConstraint(void *, const char *name) { return byName(constraints, name); }
 
-// ---- Collision checking (T11) ----
+// ---- Collision checking ----
 
 // Two segments of different figures collide when their origins lie within the threshold.
 struct CollisionQueue : Obj {
@@ -159,7 +159,7 @@ API int CSharp_jcCollisionQueue_update(void *p) {
 }
 API int CSharp_jcCollisionQueue_getNumCollisions(void *q) { return ((CollisionQueue *)q)->collisions; }
 
-// ---- Figure channels (T12) ----
+// ---- Figure channels ----
 
 // Records the figure's location at each time grabbed.
 struct FigureChannel : Obj {
@@ -199,7 +199,7 @@ API void *CSharp_jcFigureChannel_getLocation(void *p, int t) {
 }
 API void *CSharp_jcFigureChannel_getFigure(void *c) { return ((FigureChannel *)c)->fig; }
 
-// ---- Site glyphs (T13): the plain fallback keeps the display flag ----
+// ---- Site glyphs: the plain fallback keeps the display flag ----
 
 API void *CSharp_jcSiteGlyph_create(void *site) {
   if (!site) return nullptr;
@@ -210,7 +210,7 @@ API void *CSharp_jcSiteGlyph_create(void *site) {
 }
 API void CSharp_jcSiteGlyph_destroy(void *g) { tk_generic_forget(g); }
 
-// ---- PLMXML files (T14): the Occurrence elements are the objects ----
+// ---- PLMXML files: the Occurrence elements are the objects ----
 
 struct PLMXML : Obj {
   std::string baseDir;
@@ -238,7 +238,7 @@ API void *CSharp_jcPLMXML_load(const char *file) {
 API int CSharp_jcPLMXML_getNumObjects(void *p) { return ((PLMXML *)p)->objects; }
 API char *CSharp_jcPLMXML_getBaseDir(void *p) { return swig_string(((PLMXML *)p)->baseDir.c_str()); }
 
-// ---- Python scripting (T15) ----
+// ---- Python scripting ----
 
 // Scripts run in __main__ of one embedded interpreter. errorOccurred reports whether a script
 // raised since the last script began, and clears the report.
@@ -325,7 +325,7 @@ API int CSharp_jcJS_errorOccurred() {
   return error;
 }
 
-// ---- Property lists and type tables (T16) ----
+// ---- Property lists and type tables ----
 
 // Each property keeps a copy of the value's fields, as the plain fallback holds them.
 struct PropertyList : Obj {

@@ -1,5 +1,5 @@
 // Native stand-in for the toolkit libraries: the hand-written entries of the libSSP module, the
-// force solver (T6). It is no part of the real toolkit, and no biomechanics: Run applies a plain
+// force solver. It is no part of the real toolkit, and no biomechanics: Run applies a plain
 // placeholder rule to the human's hand loads.
 //
 //   F is the magnitude of a hand's load (N): the right hand's for a right joint, the left hand's

@@ -3,7 +3,7 @@
 #include "runtime.h"
 #include <cstring>
 
-// ---- Entries: static strength loads (T5) ----
+// ---- Entries: static strength loads ----
 
 #define API extern "C" SWIGEXPORT
 

@@ -460,7 +460,7 @@ API void CSharp_jMatrix_orthoMult(void *p, void *b) {
   memcpy(a->t, m.t, sizeof m.t);
 }
 
-// ---- Entries: figures in the scene (T1) ----
+// ---- Entries: figures in the scene ----
 
 API void *CSharp_jcGlobal_getScene() { return tk_scene(); }
 API int CSharp_jcScene_getNumFigures(void *) { return (int)tk_scene()->figures.size(); }
@@ -512,7 +512,7 @@ API int CSharp_jcObject_getTimestamp(void *p) {
   return f ? f->timestamp : 0;
 }
 
-// ---- Entries: skeleton and joints (T2) ----
+// ---- Entries: skeleton and joints ----
 
 API int CSharp_jcFigure_getNumJoints(void *f) { return (int)((Figure *)f)->joints.size(); }
 API void *CSharp_jcFigure_getJoint(void *f, int i) {
@@ -572,7 +572,7 @@ API void *CSharp_jcJoint_getOtherSite(void *j, void *s) {
 }
 API int CSharp_jcJoint_isGroup(void *j) { return ((Joint *)j)->group; }
 
-// ---- Entries: postures, torso, shoulders and properties (T3) ----
+// ---- Entries: postures, torso, shoulders and properties ----
 
 API int CSharp_jcFigure_getNumPostures(void *f) { return (int)((Figure *)f)->postures.size(); }
 API void *CSharp_jcFigure_getPosture(void *f, int i) {
@@ -647,7 +647,7 @@ API int CSharp_jcObject_getProperty(void *p, const char *name, void *value) {
   return 1;
 }
 
-// ---- Entries: skin, meshes and materials (T8) ----
+// ---- Entries: skin, meshes and materials ----
 
 API void *CSharp_jcHuman_getSmoothSkin(void *h) { return ((Human *)h)->fig->skin; }
 API int CSharp_jcSmoothSkin_getNumBones(void *s) { return (int)((Skin *)s)->bones.size(); }
@@ -727,7 +727,7 @@ API char *CSharp_jcMaterial_getTexturePath(void *m) {
   return mat->texture.empty() ? nullptr : swig_string(mat->texturePath.c_str());
 }
 
-// ---- Entries: anthropometric scaling (T4) ----
+// ---- Entries: anthropometric scaling ----
 
 static const char *databases[] = {"ANSUR", "NHANES", "CAESAR"};
 
